@@ -1675,7 +1675,7 @@ namespace Title
                             graphics3.MultiplyTransform(new Drawing2D.Matrix(1f, 0f, -val12, val12, 0f, 0f));
                             graphics3.DrawString(this.formData.formText, this.formData.textFont, brush2, 0f, -num103);
                             graphics3.Restore(state);
-                            bool flag = this.CheckText(this.formData.formText);
+                            bool flag = CheckText(this.formData.formText);
                             if (flag)
                             {
                                 graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, 0f, -num103);
