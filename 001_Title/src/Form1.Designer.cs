@@ -33,6 +33,9 @@ namespace Title
             pen2.DashStyle = Drawing2D.DashStyle.Dash;
             pen2.DashPattern = array;
             this.GridDraw();
+            // 押下で描く図形の外形と枠の帯は、このプレビューが描くものだけにする
+            this.shapePath.Reset();
+            this.frameBandPath.Reset();
             Bitmap bitmap = new Bitmap(this.drawShowBox.BackgroundImage);
             bitmap.SetResolution(100f, 100f);
             this.drawShowBox.Image = bitmap;
@@ -108,6 +111,12 @@ namespace Title
                             this.secondPointF.Y = y + num3;
                             graphics.DrawRectangle(pen, x, y, num2, num3);
                             graphics.DrawRectangle(pen2, x, y, num2, num3);
+                            // 枠部品は透明な層に描き、押下でその層を絵に入れる
+                            var guideGraphics = graphics;
+                            this.framePartsImage = new Bitmap(bitmap.Width, bitmap.Height);
+                            this.framePartsImage.SetResolution(100f, 100f);
+                            graphics = Graphics.FromImage(this.framePartsImage);
+                            graphics.PageUnit = GraphicsUnit.Millimeter;
                             if (this.frameForm.cornerEnabled)
                             {
                                 if (this.frameForm.mirrorCheck || this.frameForm.putCheck)
@@ -208,6 +217,9 @@ namespace Title
                                     }
                                 }
                             }
+                            graphics.Dispose();
+                            graphics = guideGraphics;
+                            graphics.DrawImage(this.framePartsImage, 0f, 0f, bitmap.Width * 0.254f, bitmap.Height * 0.254f);
                         }
                         this.drawShowBox.BackgroundImage = bitmap;
                     }
@@ -229,10 +241,12 @@ namespace Title
                             val10 /= 2f;
                             graphics.DrawRectangle(pen, x - val10, y - val10, num2 + val10 * 2f, num3 + val10 * 2f);
                             graphics.DrawRectangle(pen, x + val10, y + val10, num2 - val10 * 2f, num3 - val10 * 2f);
+                            this.frameBandPath.AddRectangle(new RectangleF(x, y, num2, num3));
                         }
                         graphics.DrawRectangle(pen, x, y, num2, num3);
                         graphics.DrawRectangle(pen2, x, y, num2, num3);
                     }
+                    this.AddBoxOutline(x, y, num2, num3);
                     this.firstPointF.X = x;
                     this.firstPointF.Y = y;
                     this.secondPointF.X = this.firstPointF.X + num2;
@@ -382,6 +396,7 @@ namespace Title
                     y = this.mousePointF.Y;
                 }
                 graphics.DrawEllipse(pen, x, y, num, num2);
+                this.shapePath.AddEllipse(x, y, num, num2);
                 this.firstPointF.X = x;
                 this.firstPointF.Y = y;
                 this.secondPointF.X = this.firstPointF.X + num;
@@ -424,6 +439,7 @@ namespace Title
                 this.parallelo[2] = new PointF(this.parallelo[1].X, this.mousePointF.Y);
                 this.parallelo[3] = new PointF(this.parallelo[0].X, this.parallelo[0].Y + (this.parallelo[2].Y - this.parallelo[1].Y));
                 graphics.DrawPolygon(pen, this.parallelo);
+                this.shapePath.AddPolygon(this.parallelo);
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.parallelo[0].X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.parallelo[0].Y).ToString();
             }
@@ -439,6 +455,7 @@ namespace Title
                 this.parallelo[2] = new PointF(this.mousePointF.X, this.parallelo[1].Y);
                 this.parallelo[3] = new PointF(this.parallelo[0].X + (this.parallelo[2].X - this.parallelo[1].X), this.parallelo[0].Y);
                 graphics.DrawPolygon(pen, this.parallelo);
+                this.shapePath.AddPolygon(this.parallelo);
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.parallelo[0].X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.parallelo[0].Y).ToString();
             }
@@ -455,6 +472,7 @@ namespace Title
                 this.parallelo[2] = new PointF(this.parallelo[1].X + value / 2f, this.mousePointF.Y);
                 this.parallelo[3] = new PointF(this.parallelo[0].X - value / 2f, this.mousePointF.Y);
                 graphics.DrawPolygon(pen, this.parallelo);
+                this.shapePath.AddPolygon(this.parallelo);
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.parallelo[0].X + (float)this.differNumericUpDown.Value / 2f).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.parallelo[0].Y).ToString();
             }
@@ -472,6 +490,7 @@ namespace Title
                 this.parallelo[2] = new PointF(this.parallelo[1].X + value / 2f, this.mousePointF.Y);
                 this.parallelo[3] = new PointF(this.parallelo[0].X - value / 2f, this.mousePointF.Y);
                 graphics.DrawPolygon(pen, this.parallelo);
+                this.shapePath.AddPolygon(this.parallelo);
                 graphics.DrawPolygon(pen2, this.parallelo);
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.parallelo[0].X + (float)this.differNumericUpDown.Value / 2f).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.parallelo[0].Y).ToString();
@@ -496,6 +515,7 @@ namespace Title
                 array2[2] = new PointF(x + num / 2f, y + num2);
                 array2[3] = new PointF(x, y + num2 / 2f);
                 graphics.DrawPolygon(pen, array2);
+                this.shapePath.AddPolygon(array2);
                 graphics.DrawRectangle(pen, x, y, num, num2);
                 graphics.DrawRectangle(pen2, x, y, num, num2);
                 this.firstPointF.X = x;
@@ -531,6 +551,8 @@ namespace Title
                 array3[7] = array3[0];
                 graphics.DrawBezier(pen, array3[0], array3[1], array3[2], array3[3]);
                 graphics.DrawBezier(pen, array3[4], array3[5], array3[6], array3[7]);
+                this.shapePath.AddBezier(array3[0], array3[1], array3[2], array3[3]);
+                this.shapePath.AddBezier(array3[4], array3[5], array3[6], array3[7]);
                 this.firstPointF.X = num;
                 this.firstPointF.Y = num2;
                 this.secondPointF.X = this.firstPointF.X + num3;
@@ -572,6 +594,7 @@ namespace Title
                     angle += (float)(6.283185307179586 / num);
                 }
                 graphics.DrawPolygon(pen, array4);
+                this.shapePath.AddPolygon(array4);
                 graphics.DrawEllipse(pen, x, y, num3, num4);
                 graphics.DrawEllipse(pen2, x, y, num3, num4);
                 this.firstPointF.X = x;
@@ -628,6 +651,7 @@ namespace Title
                     num2 += 2;
                 }
                 graphics.DrawPolygon(pen, array2);
+                this.shapePath.AddPolygon(array2);
                 graphics.DrawEllipse(pen, num3, num4, num5, num6);
                 graphics.DrawEllipse(pen2, num3, num4, num5, num6);
                 this.firstPointF.X = num3;
@@ -770,6 +794,8 @@ namespace Title
                     graphicsPath.AddBezier(pointF3, pointF4, pointF2, array5[0]);
                     graphics2.DrawPath(pen, graphicsPath);
                     graphics.DrawImage(bitmap2, this.firstPointF);
+                    graphicsPath.Transform(new Drawing2D.Matrix(1f, 0f, 0f, 1f, this.firstPointF.X, this.firstPointF.Y));
+                    this.shapePath.AddPath(graphicsPath, false);
                     graphicsPath.Dispose();
                     graphics2.Dispose();
                 }
@@ -817,6 +843,8 @@ namespace Title
                 }
                 graphics.TranslateTransform(this.firstPointF.X, this.firstPointF.Y);
                 graphics.DrawPolygon(pen, array6);
+                this.shapePath.AddPolygon(array6);
+                this.shapePath.Transform(graphics.Transform);
             }
             if (this.formData.shapeType == 3 && this.drawFlag)
             {
@@ -916,6 +944,7 @@ namespace Title
                 }
                 graphicsPath2.CloseAllFigures();
                 graphics.DrawPath(pen, graphicsPath2);
+                this.shapePath.AddPath(graphicsPath2, false);
                 graphicsPath2.Dispose();
             }
             if (this.formData.shapeType == 14 && this.drawFlag)
@@ -957,6 +986,8 @@ namespace Title
                 graphics.DrawPath(pen, graphicsPath3);
                 graphicsPath3.CloseAllFigures();
                 graphics.DrawPath(pen, graphicsPath3);
+                graphicsPath3.Transform(new Drawing2D.Matrix(graphics.PageScale, 0f, 0f, graphics.PageScale, 0f, 0f));
+                this.shapePath.AddPath(graphicsPath3, false);
                 graphicsPath3.Dispose();
             }
             if (this.formData.shapeType == 15 && this.drawFlag)
@@ -999,6 +1030,8 @@ namespace Title
                 graphics.DrawPath(pen, graphicsPath4);
                 graphicsPath4.CloseAllFigures();
                 graphics.DrawPath(pen, graphicsPath4);
+                graphicsPath4.Transform(new Drawing2D.Matrix(graphics.PageScale, 0f, 0f, graphics.PageScale, 0f, 0f));
+                this.shapePath.AddPath(graphicsPath4, false);
                 graphicsPath4.Dispose();
             }
             if (this.strCheckBox.Checked)

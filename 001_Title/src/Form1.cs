@@ -310,7 +310,7 @@ namespace Title {
             // DPI.
             addImage.SetResolution(100F, 100F);
             drawShowBox.Image = addImage;
-            copyPictureBox.Image = addImage; //貼付け用ピクチャーボックスに白紙の背景をセット
+            copyPictureBox.BackgroundImage = addImage; //貼付け用ピクチャーボックスに白紙の背景をセット
             guidPictureBox.BackgroundImage = addImage; //アフターフォトグリッド線用ピクチャボックスに背景を透過png設定
             // Slot 0 of the undo buffer starts out as this blank canvas.
             undoImage[0] = addImage;
