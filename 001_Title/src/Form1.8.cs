@@ -100,8 +100,7 @@ namespace Title
         private void ActOnSelection()
         {
             Bitmap picture = this.PictureCopy();
-            RectangleF selected = RectangleF.FromLTRB(this.firstPointF.X, this.firstPointF.Y, this.secondPointF.X, this.secondPointF.Y);
-            Rectangle rect = Rectangle.Intersect(Rectangle.Round(new RectangleF(selected.X / 0.254f, selected.Y / 0.254f, selected.Width / 0.254f, selected.Height / 0.254f)), new Rectangle(Point.Empty, picture.Size));
+            Rectangle rect = Rectangle.Intersect(Rectangle.Round(RectangleF.FromLTRB(this.firstPointF.X / 0.254f, this.firstPointF.Y / 0.254f, this.secondPointF.X / 0.254f, this.secondPointF.Y / 0.254f)), new Rectangle(Point.Empty, picture.Size));
             if (rect.Width == 0 || rect.Height == 0)
             {
                 return;
