@@ -1,5 +1,8 @@
 using System.Reflection;
 
+// libgdiplus under Mono is not safe to draw text from two threads at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>

@@ -288,13 +288,15 @@ namespace Title
         /// </summary>
         private void SymetoryRadioButton_Click(object sender, EventArgs e)
         {
-            if (symetoryRadioButton.Checked==false)
+            if (symetory==false)
             {
+                symetory = true;
                 symetoryRadioButton.Checked = true;
                 formData.gradeType = 2;
             }
             else
             {
+                symetory = false;
                 symetoryRadioButton.Checked = false;
             }
         }

@@ -591,12 +591,14 @@ namespace Title
         {
             // This toggles repeatRadioButton by hand, so a second click turns it off, which a
             // radio button would not do by itself.
-            if (this.repeatRadioButton.Checked == false)
+            if (this.repeat == false)
             {
+                this.repeat = true;
                 this.repeatRadioButton.Checked = true;
             }
             else
             {
+                this.repeat = false;
                 this.repeatRadioButton.Checked = false;
             }
         }

@@ -383,8 +383,9 @@ namespace Title
             // Turning this on sets pattern colour 1 to alpha 0, which is fully transparent.
             // Turning it off restores alpha 255 and keeps the RGB. The pattern is rebuilt in both
             // cases.
-            if (torans4RadioButton.Checked == false)
+            if (torans4 == false)
             {
+                torans4 = true;
                 torans4RadioButton.Checked = true;
                 patternColor1Panel.BackColor = Color.FromArgb(0, patternColor1Panel.BackColor);
                 formData.patternColor1 = patternColor1Panel.BackColor;
@@ -392,6 +393,7 @@ namespace Title
             }
             else
             {
+                torans4 = false;
                 torans4RadioButton.Checked = false;
                 patternColor1Panel.BackColor = Color.FromArgb(255, patternColor1Panel.BackColor);
                 formData.patternColor1 = patternColor1Panel.BackColor;

@@ -1036,7 +1036,7 @@ namespace Title
                             if (this.formData.arrange == 0)
                             {
                                 brush = new SolidBrush(this.formData.textColor);
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, pointF15, format);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15, format);
                             }
                             if (this.formData.arrange == 1)
                             {
@@ -1099,7 +1099,7 @@ namespace Title
                                 matrix.RotateAt(0f, pointF15);
                                 matrix.Shear(0f, -num91);
                                 graphics3.Transform = matrix;
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y + pointF15.X * num91, format);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y + pointF15.X * num91, format);
                                 matrix.Dispose();
                             }
                             break;
@@ -1185,7 +1185,7 @@ namespace Title
                             textureBrush2.RotateTransform(this.formData.patRotate);
                             if (this.formData.arrange == 0)
                             {
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, textureBrush2, pointF15, format);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, textureBrush2, pointF15, format);
                             }
                             if (this.formData.arrange == 1)
                             {
@@ -1248,7 +1248,7 @@ namespace Title
                                 matrix2.RotateAt(0f, pointF15);
                                 matrix2.Shear(0f, -num95);
                                 graphics3.Transform = matrix2;
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, textureBrush2, pointF15.X, pointF15.Y + pointF15.X * num95, format);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, textureBrush2, pointF15.X, pointF15.Y + pointF15.X * num95, format);
                                 matrix2.Dispose();
                             }
                             break;
@@ -1284,7 +1284,7 @@ namespace Title
                                 var linearGradientBrush = new Drawing2D.LinearGradientBrush(rectangle, this.formData.gradetionColor1, this.formData.gradetionColor2, (float)int.Parse(this.angleLabel.Text));
                                 if (this.formData.arrange == 0)
                                 {
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, linearGradientBrush, pointF15, format);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, linearGradientBrush, pointF15, format);
                                 }
                                 if (this.formData.arrange == 1)
                                 {
@@ -1356,7 +1356,7 @@ namespace Title
                                     matrix3.RotateAt(0f, pointF15);
                                     matrix3.Shear(0f, -num97);
                                     graphics3.Transform = matrix3;
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, linearGradientBrush, pointF15.X, pointF15.Y + pointF15.X * num97, format);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, linearGradientBrush, pointF15.X, pointF15.Y + pointF15.X * num97, format);
                                     matrix3.Dispose();
                                 }
                             }
@@ -1382,7 +1382,7 @@ namespace Title
                                 Brush brush4 = pathGradientBrush;
                                 if (this.formData.arrange == 0)
                                 {
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush4, pointF15, format);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush4, pointF15, format);
                                 }
                                 graphicsPath14.Dispose();
                             }
@@ -1405,7 +1405,7 @@ namespace Title
                             var size3 = new Size((int)(a.Width / this.separat), (int)(a.Width * num98 / this.separat));
                             var bitmap4 = new Bitmap(this.photoBox.BackgroundImage, size3);
                             var textureBrush3 = new TextureBrush(bitmap4, Drawing2D.WrapMode.Tile);
-                            graphics3.DrawString(this.formData.formText, this.formData.textFont, textureBrush3, pointF15, format);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, textureBrush3, pointF15, format);
                             break;
                         case 6:
                             float val18 = (float)this.shadowNumericUpDown.Value;
@@ -1427,16 +1427,16 @@ namespace Title
                             {
                                 for (float num99 = 0.5f; num99 <= val18; num99 += 0.25f)
                                 {
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X - num99, pointF15.Y, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y - num99, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X + num99, pointF15.Y, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y + num99, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X + num99, pointF15.Y + num99, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X - num99, pointF15.Y - num99, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X + num99, pointF15.Y - num99, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X - num99, pointF15.Y + num99, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num99, pointF15.Y, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y - num99, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num99, pointF15.Y, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y + num99, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num99, pointF15.Y + num99, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num99, pointF15.Y - num99, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num99, pointF15.Y - num99, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num99, pointF15.Y + num99, format2);
                                 }
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y, format2);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y, format2);
                             }
                             if (this.formData.arrange == 1)
                             {
@@ -1507,16 +1507,16 @@ namespace Title
                                 graphics3.Transform = matrix4;
                                 for (float num102 = 0.5f; num102 <= val18; num102 += 0.25f)
                                 {
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X - num102, pointF15.Y + pointF15.X * num101, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y - num102 + pointF15.X * num101, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X + num102, pointF15.Y + pointF15.X * num101, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y + num102 + pointF15.X * num101, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X + num102, pointF15.Y + num102 + pointF15.X * num101, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X - num102, pointF15.Y - num102 + pointF15.X * num101, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X + num102, pointF15.Y - num102 + pointF15.X * num101, format2);
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush5, pointF15.X - num102, pointF15.Y + num102 + pointF15.X * num101, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num102, pointF15.Y + pointF15.X * num101, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y - num102 + pointF15.X * num101, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num102, pointF15.Y + pointF15.X * num101, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y + num102 + pointF15.X * num101, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num102, pointF15.Y + num102 + pointF15.X * num101, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num102, pointF15.Y - num102 + pointF15.X * num101, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num102, pointF15.Y - num102 + pointF15.X * num101, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num102, pointF15.Y + num102 + pointF15.X * num101, format2);
                                 }
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y + pointF15.X * num101, format2);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y + pointF15.X * num101, format2);
                                 matrix4.Dispose();
                             }
                             break;
@@ -1543,15 +1543,15 @@ namespace Title
                             graphics4.PageScale = 1f;
                             graphics4.SmoothingMode = Drawing2D.SmoothingMode.AntiAlias;
                             graphics4.TextRenderingHint = Drawing.Text.TextRenderingHint.AntiAlias;
-                            graphics4.DrawString(this.formData.formText, this.formData.textFont, brush2, 0.5f, 1f, format2);
-                            graphics4.DrawString(this.formData.formText, this.formData.textFont, brush2, 1f, 0.5f, format2);
-                            graphics4.DrawString(this.formData.formText, this.formData.textFont, brush2, 1.5f, 1f, format2);
-                            graphics4.DrawString(this.formData.formText, this.formData.textFont, brush2, 1f, 1.5f, format2);
-                            graphics4.DrawString(this.formData.formText, this.formData.textFont, brush2, 1.5f, 1.5f, format2);
-                            graphics4.DrawString(this.formData.formText, this.formData.textFont, brush2, 0.5f, 1.5f, format2);
-                            graphics4.DrawString(this.formData.formText, this.formData.textFont, brush2, 1.5f, 0.5f, format2);
-                            graphics4.DrawString(this.formData.formText, this.formData.textFont, brush2, 0.5f, 0.5f, format2);
-                            graphics4.DrawString(this.formData.formText, this.formData.textFont, brush3, 1f, 1f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 0.5f, 1f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1f, 0.5f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1.5f, 1f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1f, 1.5f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1.5f, 1.5f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 0.5f, 1.5f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1.5f, 0.5f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 0.5f, 0.5f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush3, 1f, 1f, format2);
                             bool isDilation = true;
                             var point2 = new Point(1, 1);
                             size3 = new Size((int)a.Width, (int)a.Height);
@@ -1584,15 +1584,15 @@ namespace Title
                             graphics5.SmoothingMode = Drawing2D.SmoothingMode.AntiAlias;
                             graphics5.TextRenderingHint = Drawing.Text.TextRenderingHint.AntiAlias;
                             graphics5.FillRectangle(brush6, 0f, 0f, a.Width + 1f, a.Height + 1f);
-                            graphics5.DrawString(this.formData.formText, this.formData.textFont, brush2, 0.5f, 1f, format2);
-                            graphics5.DrawString(this.formData.formText, this.formData.textFont, brush2, 1f, 0.5f, format2);
-                            graphics5.DrawString(this.formData.formText, this.formData.textFont, brush2, 1.5f, 1f, format2);
-                            graphics5.DrawString(this.formData.formText, this.formData.textFont, brush2, 1f, 1.5f, format2);
-                            graphics5.DrawString(this.formData.formText, this.formData.textFont, brush2, 1.5f, 1.5f, format2);
-                            graphics5.DrawString(this.formData.formText, this.formData.textFont, brush2, 0.5f, 1.5f, format2);
-                            graphics5.DrawString(this.formData.formText, this.formData.textFont, brush2, 1.5f, 0.5f, format2);
-                            graphics5.DrawString(this.formData.formText, this.formData.textFont, brush2, 0.5f, 0.5f, format2);
-                            graphics5.DrawString(this.formData.formText, this.formData.textFont, brush3, 1f, 1f, format2);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 0.5f, 1f, format2);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1f, 0.5f, format2);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1.5f, 1f, format2);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1f, 1.5f, format2);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1.5f, 1.5f, format2);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 0.5f, 1.5f, format2);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1.5f, 0.5f, format2);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 0.5f, 0.5f, format2);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush3, 1f, 1f, format2);
                             isDilation = true;
                             point2 = new Point(1, 1);
                             size3 = new Size((int)a.Width, (int)a.Height);
@@ -1620,7 +1620,7 @@ namespace Title
                                 byte b = backColor.B;
                                 this.edgeColorPanel.BackColor = Color.FromArgb(96, (int)r, (int)g, (int)b);
                                 brush2 = new SolidBrush(this.edgeColorPanel.BackColor);
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, brush2, pointF15.X + val12, pointF15.Y + val12, format);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X + val12, pointF15.Y + val12, format);
                             }
                             else
                             {
@@ -1632,9 +1632,9 @@ namespace Title
                                 byte color3 = backColor.B;
                                 this.edgeColorPanel.BackColor = Color.FromArgb(255, (int)color, (int)color2, (int)color3);
                                 brush2 = new SolidBrush(this.edgeColorPanel.BackColor);
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, brush2, pointF15.X + val12, pointF15.Y + val12, format);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X + val12, pointF15.Y + val12, format);
                             }
-                            graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, pointF15, format);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15, format);
                             break;
                         case 10:
                             if (this.formData.arrange != 0)
@@ -1673,16 +1673,16 @@ namespace Title
                             graphics3.TranslateTransform(pointF15.X, pointF15.Y + num103);
                             var state = graphics3.Save();
                             graphics3.MultiplyTransform(new Drawing2D.Matrix(1f, 0f, -val12, val12, 0f, 0f));
-                            graphics3.DrawString(this.formData.formText, this.formData.textFont, brush2, 0f, -num103);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, 0f, -num103);
                             graphics3.Restore(state);
                             bool flag = CheckText(this.formData.formText);
                             if (flag)
                             {
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, 0f, -num103);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, 0f, -num103);
                             }
                             else
                             {
-                                graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, -0.99f, -num103 * 0.99f);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, -0.99f, -num103 * 0.99f);
                             }
                             break;
                         case 11:
@@ -1700,17 +1700,17 @@ namespace Title
                             {
                                 for (float num104 = val12; num104 > 0f; num104 -= 0.25f)
                                 {
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush2, pointF15.X - num104, pointF15.Y + num104, format);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X - num104, pointF15.Y + num104, format);
                                 }
                             }
                             else
                             {
                                 for (float num105 = val12; num105 > 0f; num105 -= 0.25f)
                                 {
-                                    graphics3.DrawString(this.formData.formText, this.formData.textFont, brush2, pointF15.X + num105, pointF15.Y + num105, format);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X + num105, pointF15.Y + num105, format);
                                 }
                             }
-                            graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y, format);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y, format);
                             break;
                         case 12:
                             if (this.formData.arrange != 0)
@@ -1723,8 +1723,8 @@ namespace Title
                             this.strColorPanel.BackColor = Color.FromArgb(255, (int)this.formData.textColor.R, (int)this.formData.textColor.G, (int)this.formData.textColor.B);
                             brush = new SolidBrush(this.strColorPanel.BackColor);
                             this.formData.textColor = this.strColorPanel.BackColor;
-                            graphics3.DrawString(this.formData.formText, this.formData.textFont, brush2, pointF15.X - val12, pointF15.Y - val12);
-                            graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, pointF15);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X - val12, pointF15.Y - val12);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15);
                             break;
                         case 13:
                             if (this.formData.arrange != 0)
@@ -1737,14 +1737,31 @@ namespace Title
                             this.strColorPanel.BackColor = Color.FromArgb(255, (int)this.formData.textColor.R, (int)this.formData.textColor.G, (int)this.formData.textColor.B);
                             brush = new SolidBrush(this.strColorPanel.BackColor);
                             this.formData.textColor = this.strColorPanel.BackColor;
-                            graphics3.DrawString(this.formData.formText, this.formData.textFont, brush2, pointF15.X + val12, pointF15.Y + val12);
-                            graphics3.DrawString(this.formData.formText, this.formData.textFont, brush, pointF15);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X + val12, pointF15.Y + val12);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15);
                             break;
                     }
                 }
             }
             this.drawShowBox.BackgroundImage = bitmap;
             graphics.Dispose();
+        }
+
+        /// <summary>
+        /// DrawString at a point, placed through the world transform. libgdiplus (Mono) takes a
+        /// DrawString origin in pixels whatever the page unit, but scales a transform by it.
+        /// </summary>
+        private static void DrawText(Graphics g, string text, Font font, Brush brush, float x, float y, StringFormat format = null)
+        {
+            var state = g.Save();
+            g.TranslateTransform(x, y);
+            g.DrawString(text, font, brush, 0f, 0f, format);
+            g.Restore(state);
+        }
+
+        private static void DrawText(Graphics g, string text, Font font, Brush brush, PointF point, StringFormat format = null)
+        {
+            DrawText(g, text, font, brush, point.X, point.Y, format);
         }
     }
 }

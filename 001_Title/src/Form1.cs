@@ -82,6 +82,11 @@ namespace Title {
         private bool toransShape = false;      //透過
         private bool toransStr = false;      //透過
         private bool partSave = false;       //パーツ保存
+        // Mono flips a radio button with AutoCheck off before its Click handler runs, so these
+        // three keep their own state, as torans does.
+        private bool symetory = false;       //対称
+        private bool repeat = false;         //繰り返し
+        private bool torans4 = false;        //色1透過
 
 
         public PointF firstPointF = new PointF();        // 長方形の左上の座標
