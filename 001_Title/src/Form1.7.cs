@@ -653,6 +653,7 @@ namespace Title
             this.drawShowBox.TabIndex = 0;
             this.drawShowBox.TabStop = false;
             this.drawShowBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.DrawShowBox_MouseMove);
+            this.drawShowBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.DrawShowBox_MouseDown);
             // 
             // guidPictureBox
             // 
