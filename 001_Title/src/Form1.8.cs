@@ -52,7 +52,7 @@ namespace Title
                 Bitmap picture = this.PictureCopy();
                 var graphics = Graphics.FromImage(picture);
                 graphics.PageUnit = GraphicsUnit.Millimeter;
-                graphics.DrawImage(this.copyPictureBox.BackgroundImage, this.mousePointF);
+                DrawImageAt(graphics, this.copyPictureBox.BackgroundImage, this.mousePointF.X, this.mousePointF.Y);
                 graphics.Dispose();
                 this.PutPicture(picture);
                 return;
@@ -137,6 +137,8 @@ namespace Title
                 // 左右反転・上下反転
                 part.RotateFlip(this.lrChange ? RotateFlipType.RotateNoneFlipX : RotateFlipType.RotateNoneFlipY);
                 var graphics = Graphics.FromImage(picture);
+                // 範囲の中だけを置き換える (Mono では切らないと範囲の外まで消える)
+                graphics.SetClip(rect);
                 graphics.CompositingMode = CompositingMode.SourceCopy;
                 graphics.DrawImage(part, rect);
                 graphics.Dispose();
@@ -165,7 +167,7 @@ namespace Title
                 graphics.SmoothingMode = SmoothingMode.AntiAlias;
                 if (this.formData.shapeType == 4)
                 {
-                    graphics.DrawImage(this.framePartsImage, 0f, 0f, picture.Width * 0.254f, picture.Height * 0.254f);
+                    DrawImageAt(graphics, this.framePartsImage, 0f, 0f);
                 }
                 else
                 {
@@ -274,6 +276,16 @@ namespace Title
                     this.shapePath.AddRectangle(new RectangleF(x, y, width, height));
                     break;
             }
+        }
+
+        /// <summary>
+        /// Draws a 100 dpi image with its upper-left corner at (x, y) millimetres, at its own size
+        /// of 0.254 mm a pixel. The size is given because Mono draws an image placed only by a
+        /// point at a millimetre a pixel.
+        /// </summary>
+        private static void DrawImageAt(Graphics g, Image image, float x, float y)
+        {
+            g.DrawImage(image, x, y, image.Width * 0.254f, image.Height * 0.254f);
         }
 
         /// <summary>

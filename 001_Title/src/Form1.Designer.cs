@@ -219,7 +219,7 @@ namespace Title
                             }
                             graphics.Dispose();
                             graphics = guideGraphics;
-                            graphics.DrawImage(this.framePartsImage, 0f, 0f, bitmap.Width * 0.254f, bitmap.Height * 0.254f);
+                            DrawImageAt(graphics, this.framePartsImage, 0f, 0f);
                         }
                         this.drawShowBox.BackgroundImage = bitmap;
                     }
@@ -331,7 +331,7 @@ namespace Title
             {
                 var bitmap2 = new Bitmap(this.copyPictureBox.BackgroundImage);
                 bitmap2.SetResolution(100f, 100f);
-                graphics.DrawImage(bitmap2, this.mousePointF);
+                DrawImageAt(graphics, bitmap2, this.mousePointF.X, this.mousePointF.Y);
             }
             if (this.cut && this.drawFlag)
             {
@@ -793,7 +793,7 @@ namespace Title
                     pointF2.X = array5[0].X + (pointF3.X - array5[0].X) * 2f / 3f;
                     graphicsPath.AddBezier(pointF3, pointF4, pointF2, array5[0]);
                     graphics2.DrawPath(pen, graphicsPath);
-                    graphics.DrawImage(bitmap2, this.firstPointF);
+                    DrawImageAt(graphics, bitmap2, this.firstPointF.X, this.firstPointF.Y);
                     graphicsPath.Transform(new Drawing2D.Matrix(1f, 0f, 0f, 1f, this.firstPointF.X, this.firstPointF.Y));
                     this.shapePath.AddPath(graphicsPath, false);
                     graphicsPath.Dispose();
@@ -1589,7 +1589,7 @@ namespace Title
                             var point2 = new Point(1, 1);
                             size3 = new Size((int)a.Width, (int)a.Height);
                             bitmap5 = this.OutLined(bitmap5, isDilation, point2, size3);
-                            graphics3.DrawImage(bitmap5, pointF15.X - 1f, pointF15.Y - 1f);
+                            DrawImageAt(graphics3, bitmap5, pointF15.X - 1f, pointF15.Y - 1f);
                             break;
                         case 8:
                             if (this.formData.arrange != 0)
@@ -1630,7 +1630,7 @@ namespace Title
                             point2 = new Point(1, 1);
                             size3 = new Size((int)a.Width, (int)a.Height);
                             bitmap6 = this.OutLined(bitmap6, isDilation, point2, size3);
-                            graphics3.DrawImage(bitmap6, pointF15.X - 1f, pointF15.Y - 1f);
+                            DrawImageAt(graphics3, bitmap6, pointF15.X - 1f, pointF15.Y - 1f);
                             break;
                         case 9:
                             if (this.formData.arrange != 0)
