@@ -158,6 +158,7 @@ namespace Title
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "印刷プレビュー";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form2_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.copiesNumericUpDown)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -1,3 +1,4 @@
+using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace Title
@@ -14,6 +15,15 @@ namespace Title
         public Form2()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Mono's preview leaves its own controller on the document, so printing after a preview
+        /// would only preview again: the document gets a printing controller back.
+        /// </summary>
+        private void Form2_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            printPreviewControl.Document.PrintController = new StandardPrintController();
         }
     }
 }
