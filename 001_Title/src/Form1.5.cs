@@ -216,6 +216,12 @@ namespace Title
         /// </summary>
         private void 取扱説明書ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Mono の Process.Start は文書を関連付けのアプリで開けないので、Unix では xdg-open に渡す
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "装飾文字デザイン取説.pdf");
+                return;
+            }
             Process.Start("装飾文字デザイン取説.pdf");
         }
 
