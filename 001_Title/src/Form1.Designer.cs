@@ -131,7 +131,7 @@ namespace Title
                                 {
                                     val6 = this.frameForm.upPictureBox.BackgroundImage.Width;
                                     val6 /= 4f;
-                                    float val8 = this.frameForm.upPictureBox.BackgroundImage.Height / 4;
+                                    float val8 = this.frameForm.upPictureBox.BackgroundImage.Height / 4f;
                                     for (float num4 = x + val6; num4 < this.mousePointF.X - val6; num4 += val6)
                                     {
                                         graphics.DrawImage(this.frameForm.upPictureBox.BackgroundImage, num4, y, val6, val8);
@@ -142,7 +142,7 @@ namespace Title
                                 {
                                     val7 = this.frameForm.leftPictureBox.BackgroundImage.Height;
                                     val7 /= 4f;
-                                    float val9 = this.frameForm.leftPictureBox.BackgroundImage.Width / 4;
+                                    float val9 = this.frameForm.leftPictureBox.BackgroundImage.Width / 4f;
                                     for (float num5 = y + val7; num5 < this.mousePointF.Y - val7; num5 += val7)
                                     {
                                         graphics.DrawImage(this.frameForm.leftPictureBox.BackgroundImage, x, num5, val9, val7);
