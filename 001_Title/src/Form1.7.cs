@@ -564,7 +564,7 @@ namespace Title
             this.undoToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.undoToolStripButton.Name = "undoToolStripButton";
             this.undoToolStripButton.Size = new System.Drawing.Size(60, 22);
-            this.undoToolStripButton.Text = "元に戻す";
+            this.undoToolStripButton.Text = "やり直し";
             this.undoToolStripButton.Click += new System.EventHandler(this.UndoToolStripButton_Click);
             // 
             // redoToolStripButton
@@ -572,7 +572,7 @@ namespace Title
             this.redoToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.redoToolStripButton.Name = "redoToolStripButton";
             this.redoToolStripButton.Size = new System.Drawing.Size(60, 22);
-            this.redoToolStripButton.Text = "やり直し";
+            this.redoToolStripButton.Text = "取り消し";
             this.redoToolStripButton.Click += new System.EventHandler(this.RedoToolStripButton_Click);
             // 
             // toolStripSeparator8
