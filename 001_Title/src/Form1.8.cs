@@ -147,8 +147,9 @@ namespace Title
         }
 
         /// <summary>
-        /// A copy of the picture with the previewed shape: its area cleared in erase mode, shape
-        /// 4's frame parts, or else shapePath filled, outlined and given the frame band.
+        /// A copy of the picture with the previewed shape: in erase mode its area cleared; else
+        /// shape 4's frame parts or shapePath filled and outlined, and the frame band where the
+        /// preview drew one.
         /// </summary>
         private Bitmap DrawShape(RectangleF box)
         {
@@ -192,8 +193,8 @@ namespace Title
         }
 
         /// <summary>
-        /// The chosen fill over the shape's box: gradient, pattern, or the shape colour (none when
-        /// paint is off too).
+        /// The chosen fill over the shape's box: gradient, pattern, or the shape colour (a clear
+        /// one when paint is off too).
         /// </summary>
         private Brush ShapeBrush(RectangleF box)
         {
