@@ -94,6 +94,20 @@ namespace Tests
         }
 
         [Fact]
+        public void TrackingOffStopsTheLetteringFollowingThePointer()
+        {
+            var form = new Title.Form1();
+            Get<TextBox>(form, "textBox").Text = "AB";
+            var canvas = Get<PictureBox>(form, "drawShowBox");
+            Click(form, "TrakingToolStripButton_Click");
+            Move(form, 400, 300);
+            Assert.Equal(0, Count(canvas.Image, 400, 300, 100, Drawn));
+            Click(form, "TrakingToolStripButton_Click");
+            Move(form, 400, 300);
+            Assert.True(Count(canvas.Image, 400, 300, 100, Drawn) > 0);
+        }
+
+        [Fact]
         public void StylesSetTheirFillTabAndShadowRange()
         {
             var form = new Title.Form1();
