@@ -11,20 +11,14 @@ namespace Tests
     /// </summary>
     public class TitlePressTests
     {
-        static readonly Color Red = Color.FromArgb(255, 200, 0, 0);
         static readonly Color Blue = Color.FromArgb(255, 0, 0, 200);
         static readonly Color Green = Color.FromArgb(255, 0, 160, 0);
         static readonly Color Yellow = Color.FromArgb(255, 220, 220, 0);
-
-        static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
         /// <summary>
         /// The canvas pixel of a millimetre (0.254 mm a pixel).
         /// </summary>
         static int P(double mm) => (int)Math.Round(mm / 0.254);
-
-        static void Move(Title.Form1 form, int x, int y) =>
-            Call(form, "DrawShowBox_MouseMove", form, new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
 
         /// <summary>
         /// The pointer moves to (x, y) millimetres and presses there.

@@ -9,13 +9,6 @@ namespace Tests
 {
     public class TitleTests
     {
-        static readonly Color Red = Color.FromArgb(255, 200, 0, 0);
-
-        static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
-
-        static void Move(Title.Form1 form, int x, int y) =>
-            Call(form, "DrawShowBox_MouseMove", form, new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
-
         /// <summary>
         /// Counts the pixels of a colour (alpha aside) in a square around a point.
         /// </summary>
