@@ -1782,13 +1782,28 @@ namespace Title
 
         /// <summary>
         /// DrawString at a point, placed through the world transform. libgdiplus (Mono) takes a
-        /// DrawString origin in pixels whatever the page unit, but scales a transform by it.
+        /// DrawString origin in pixels whatever the page unit, but scales a transform by it. A
+        /// pattern or gradient brush is moved back, so it stays where it was set.
         /// </summary>
         private static void DrawText(Graphics g, string text, Font font, Brush brush, float x, float y, StringFormat format = null)
         {
             var state = g.Save();
             g.TranslateTransform(x, y);
+            brush = (Brush)brush.Clone();
+            if (brush is TextureBrush texture)
+            {
+                texture.TranslateTransform(-x, -y, Drawing2D.MatrixOrder.Append);
+            }
+            if (brush is Drawing2D.LinearGradientBrush linear)
+            {
+                linear.TranslateTransform(-x, -y, Drawing2D.MatrixOrder.Append);
+            }
+            if (brush is Drawing2D.PathGradientBrush path)
+            {
+                path.TranslateTransform(-x, -y, Drawing2D.MatrixOrder.Append);
+            }
             g.DrawString(text, font, brush, 0f, 0f, format);
+            brush.Dispose();
             g.Restore(state);
         }
 
