@@ -306,5 +306,21 @@ namespace Tests
             Press(form, 240, 90);
             Assert.True(boxes(2) && Near(At(form, 220, 70), Red));
         }
+
+        [Fact]
+        public void MenuStepForwardStopsAtTheLastStep()
+        {
+            var form = Shape(0);
+            Press(form, 20, 50);
+            Press(form, 60, 90);
+            Press(form, 80, 50);
+            Press(form, 120, 90);
+            Click(form, "やり直しToolStripMenuItem_Click");
+            Assert.False(Near(At(form, 100, 70), Red));
+            var forward = Get<ToolStripMenuItem>(form, "元に戻すToolStripMenuItem");
+            for (int i = 0; i < 3; i++) Click(form, "元に戻すToolStripMenuItem_Click");
+            Assert.True(Near(At(form, 40, 70), Red) && Near(At(form, 100, 70), Red));
+            Assert.False(forward.Enabled);
+        }
     }
 }

@@ -87,6 +87,32 @@ namespace Tests
         }
 
         [Fact]
+        public void EdgeStylesPlateIsTheLetteringsOwnSize()
+        {
+            var form = new Title.Form1();
+            Get<TextBox>(form, "textBox").Text = "AB";
+            var font = new Font(FontFamily.GenericSansSerif, 36);
+            Get<FontDialog>(form, "fontDialog").Font = font;
+            form.formData.textFont = font;
+            var styles = Get<CheckedListBox>(form, "checkedListBox");
+            styles.SelectedIndex = 8;
+            Click(form, "CheckedListBox_Click");
+            Move(form, 400, 300);
+            var probe = new Bitmap(1, 1);
+            probe.SetResolution(100f, 100f);
+            SizeF text;
+            using (var g = Graphics.FromImage(probe)) text = g.MeasureString("AB", font);
+            var canvas = (Bitmap)Get<PictureBox>(form, "drawShowBox").Image;
+            int right = 0, bottom = 0;
+            for (int x = 0; x < canvas.Width; x++)
+                for (int y = 0; y < canvas.Height; y++)
+                    if (canvas.GetPixel(x, y).A > 0) { right = Math.Max(right, x); bottom = Math.Max(bottom, y); }
+            // from the pointer's millimetre (100, 75 mm), less 1 mm, the plate is the word plus 1 mm
+            Assert.InRange(right, 394 + text.Width - 8, 394 + text.Width + 8);
+            Assert.InRange(bottom, 295 + text.Height - 8, 295 + text.Height + 8);
+        }
+
+        [Fact]
         public void TrackingOffStopsTheLetteringFollowingThePointer()
         {
             var form = new Title.Form1();

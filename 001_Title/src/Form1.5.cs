@@ -983,7 +983,7 @@ namespace Title
         /// </summary>
         private void 元に戻すToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (currentIndex == 0)
+            if (registCount == 0)
             {
                 redoToolStripButton.Enabled = false;
                 元に戻すToolStripMenuItem.Enabled = false;
@@ -991,16 +991,14 @@ namespace Title
                 やり直しToolStripMenuItem.Enabled = true;
             }
 
-            // This forward step is limited by the array length, not by registCount, so it can move
-            // onto slots that were never saved.
-            if (currentIndex < undoImage.Length - 1)
+            if (currentIndex < registCount)
             {
                 currentIndex++;
                 drawShowBox.Image = undoImage[currentIndex];
                 guidPictureBox.BackgroundImage = undoImage[currentIndex];
 
             }
-            else
+            if (currentIndex >= registCount)
             {
                 redoToolStripButton.Enabled = false;
                 元に戻すToolStripMenuItem.Enabled = false;

@@ -1062,7 +1062,7 @@ namespace Title
                     graphics3.PageUnit = GraphicsUnit.Millimeter;
                     graphics3.PageScale = 1f;
                     float val12 = (float)this.shadowNumericUpDown.Value;
-                    SizeF a = graphics3.MeasureString(this.textBox.Text, this.fontDialog.Font, pointF15, format);
+                    SizeF a = MeasureText(graphics3, this.textBox.Text, this.fontDialog.Font, format);
                     switch (this.formData.type)
                     {
                         case 0:
@@ -1399,7 +1399,7 @@ namespace Title
                                 this.arrangeCheckedListBox.SelectedIndex = 0;
                                 this.arrangeCheckedListBox.SetItemChecked(0, true);
                                 this.formData.arrange = 0;
-                                a = graphics3.MeasureString(this.textBox.Text, this.fontDialog.Font);
+                                a = MeasureText(graphics3, this.textBox.Text, this.fontDialog.Font);
                                 var p9 = new PointF(pointF15.X, pointF15.Y);
                                 var rectangle = new RectangleF(p9, a);
                                 int value4 = int.Parse(this.gradetionPosLabel.Text);
@@ -1607,7 +1607,7 @@ namespace Title
                             format2 = stringFormat;
                             brush2 = new SolidBrush(this.edgeColorPanel.BackColor);
                             var brush6 = new SolidBrush(Color.FromArgb(253, 253, 253));
-                            a = graphics3.MeasureString(this.textBox.Text, this.fontDialog.Font);
+                            a = MeasureText(graphics3, this.textBox.Text, this.fontDialog.Font);
                             var bitmap6 = new Bitmap(this.drawShowBox.Width, this.drawShowBox.Height);
                             bitmap6.SetResolution(100f, 100f);
                             size3 = new Size(bitmap6.Width, bitmap6.Height);
@@ -1810,6 +1810,19 @@ namespace Title
         private static void DrawText(Graphics g, string text, Font font, Brush brush, PointF point, StringFormat format = null)
         {
             DrawText(g, text, font, brush, point.X, point.Y, format);
+        }
+
+        /// <summary>
+        /// MeasureString in millimetres. libgdiplus (Mono) gives pixels whatever the page unit, so
+        /// the text is measured in pixels of the picture and turned into millimetres.
+        /// </summary>
+        private static SizeF MeasureText(Graphics g, string text, Font font, StringFormat format = null)
+        {
+            GraphicsUnit unit = g.PageUnit;
+            g.PageUnit = GraphicsUnit.Pixel;
+            SizeF size = g.MeasureString(text, font, PointF.Empty, format);
+            g.PageUnit = unit;
+            return new SizeF(size.Width * 25.4f / g.DpiX, size.Height * 25.4f / g.DpiY);
         }
     }
 }

@@ -26,11 +26,13 @@ namespace Title
         /// <summary>
         /// Previews the picture as it is now. Mono's preview sizes the page by the paper alone
         /// and leaves Landscape out, so a landscape page is previewed as its paper turned on its
-        /// side.
+        /// side. Mono's print dialog wraps the document's controller in one that the preview
+        /// takes for its own, so the preview would print: the document gets a plain one first.
         /// </summary>
         private void Form2_Load(object sender, EventArgs e)
         {
             // 開くたびに今の絵でプレビューを作り直す
+            printPreviewControl.Document.PrintController = new StandardPrintController();
             printPreviewControl.InvalidatePreview();
             PageSettings page = printPreviewControl.Document.DefaultPageSettings;
             if (page.Landscape)
