@@ -37,6 +37,20 @@ namespace Tests
             Get<OpenFileDialog>(form, "picOpenFileDialog").FileName = "photo.png";
         }
 
+        /// <summary>
+        /// A window with "AB" typed and a 36 pt font, as FontButton_Click takes it from the font
+        /// dialog.
+        /// </summary>
+        static Title.Form1 Lettering()
+        {
+            var form = new Title.Form1();
+            Get<TextBox>(form, "textBox").Text = "AB";
+            var font = new Font(FontFamily.GenericSansSerif, 36);
+            Get<FontDialog>(form, "fontDialog").Font = font;
+            form.formData.textFont = font;
+            return form;
+        }
+
         [Fact]
         public void StartsWithAnA4CanvasAndItsMillimetreGrid()
         {
@@ -54,12 +68,7 @@ namespace Tests
         [Fact]
         public void EachStyleAndArrangementDrawsTheTextAtThePointer()
         {
-            var form = new Title.Form1();
-            Get<TextBox>(form, "textBox").Text = "AB";
-            // a 36 pt font, as FontButton_Click takes it from the font dialog
-            var font = new Font(FontFamily.GenericSansSerif, 36);
-            Get<FontDialog>(form, "fontDialog").Font = font;
-            form.formData.textFont = font;
+            var form = Lettering();
             LoadPhoto(form);
             var styles = Get<CheckedListBox>(form, "checkedListBox");
             var arranges = Get<CheckedListBox>(form, "arrangeCheckedListBox");
@@ -89,11 +98,7 @@ namespace Tests
         [Fact]
         public void EdgeStylesPlateIsTheLetteringsOwnSize()
         {
-            var form = new Title.Form1();
-            Get<TextBox>(form, "textBox").Text = "AB";
-            var font = new Font(FontFamily.GenericSansSerif, 36);
-            Get<FontDialog>(form, "fontDialog").Font = font;
-            form.formData.textFont = font;
+            var form = Lettering();
             var styles = Get<CheckedListBox>(form, "checkedListBox");
             styles.SelectedIndex = 8;
             Click(form, "CheckedListBox_Click");
@@ -101,7 +106,7 @@ namespace Tests
             var probe = new Bitmap(1, 1);
             probe.SetResolution(100f, 100f);
             SizeF text;
-            using (var g = Graphics.FromImage(probe)) text = g.MeasureString("AB", font);
+            using (var g = Graphics.FromImage(probe)) text = g.MeasureString("AB", form.formData.textFont);
             var canvas = (Bitmap)Get<PictureBox>(form, "drawShowBox").Image;
             int right = 0, bottom = 0;
             for (int x = 0; x < canvas.Width; x++)
