@@ -137,6 +137,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ShapesAndSelectionsDrawnUpAndLeftKeepTheirStart()
+        {
+            var form = Shape(0);
+            Press(form, 150, 100);
+            Move(form, P(120), P(80));
+            Press(form, 50, 50);
+            Assert.True(Near(At(form, 60, 60), Red) && Near(At(form, 140, 90), Red));
+            Assert.Equal("横:100", Get<ToolStripTextBox>(form, "widthToolStripText").Text);
+
+            Click(form, "CopyToolStripButton_Click");
+            Press(form, 100, 100);
+            Move(form, P(80), P(80));
+            Press(form, 50, 50);
+            Assert.InRange(Get<PictureBox>(form, "copyPictureBox").BackgroundImage.Width, P(50) - 1, P(50) + 1);
+        }
+
+        [Fact]
         public void FillsArePatternGradientOrPhoto()
         {
             // 模様: the tile's lines and ground

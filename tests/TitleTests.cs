@@ -159,6 +159,14 @@ namespace Tests
             Click(form, "ArrangeCheckedListBox_Click");
             Assert.Equal(0, form.formData.arrange);
             Assert.Equal(0, arranges.SelectedIndex);
+
+            // a centred gradient takes neither the swelling nor the narrowing middle
+            Get<RadioButton>(form, "centerRadioButton").Checked = true;
+            styles.SelectedIndex = 0;
+            Click(form, "CheckedListBox_Click");
+            arranges.SelectedIndex = 1;
+            Click(form, "ArrangeCheckedListBox_Click");
+            Assert.Equal(0, form.formData.arrange);
         }
 
         [Fact]
@@ -179,6 +187,9 @@ namespace Tests
             Get<ListView>(form, "patternListBox2").Items[2].Selected = true;
             Click(form, "patternListBox2_Click");
             Assert.Equal(43, form.formData.patNo);
+            Get<ListView>(form, "patternListBox2").Items[1].Selected = true;
+            Click(form, "patternListBox2_Click");
+            Assert.Equal(new Size(12, 24), tile.BackgroundImage.Size); // 42's own tile
 
             Click(form, "Torans4RadioButton_Click");
             Assert.True(Count(tile.BackgroundImage, 0, 0, 1000, c => c.A == 0) > 0);

@@ -809,9 +809,9 @@ namespace Title
                 // against the upper row.
                 case 42:
                     textureImg = new Bitmap(12, 24);
-                    patternImgBox.BackgroundImage = textureImg;
-                    patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
-                    textureG = Graphics.FromImage(patternImgBox.BackgroundImage);
+                    textureImgBox.BackgroundImage = textureImg;
+                    patternImgBox.BackgroundImage = textureImgBox.BackgroundImage;
+                    textureG = Graphics.FromImage(textureImgBox.BackgroundImage);
                     textureG.Clear(patternColor1Panel.BackColor);
                     Points = new Point[4];
                     Points[0] = new Point(5, 0);

@@ -183,8 +183,7 @@ namespace Title
 
 
                     // With the center radio button on, arrangements 1 and 2 cannot be used: the
-                    // fill is forced back to paint and the list goes back to item 0.
-                    // formData.arrange itself is not reset here.
+                    // fill is forced back to paint, and the list and formData.arrange go back to 0.
                     if (centerRadioButton.Checked == true)
                     {//影を使えなくする（円周の影）
                         this.paintCheckBox.Checked = true;
@@ -196,6 +195,7 @@ namespace Title
                         ArrangeCheckReset();
                         this.arrangeCheckedListBox.SelectedIndex = 0;
                         this.arrangeCheckedListBox.SetItemChecked(0, true);
+                        formData.arrange = 0;
                       }
 
 
@@ -253,6 +253,7 @@ namespace Title
                         ArrangeCheckReset();
                         this.arrangeCheckedListBox.SelectedIndex = 0;
                         this.arrangeCheckedListBox.SetItemChecked(0, true);
+                        formData.arrange = 0;
                     }
 
                     if ((formData.type == 0 || formData.type == 3 || formData.type == 4)||formData.type==6)

@@ -182,8 +182,8 @@ namespace Title
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             #region 保存確認
-            // Cancel returns before the mutex and the frame form are closed, so the application
-            // stays open.
+            // Cancel, or Yes with the save dialog cancelled, returns before the mutex and the
+            // frame form are closed, so the application stays open.
             if (doNotSave == true)
             {
                 // その後の動作の確認
@@ -192,7 +192,10 @@ namespace Title
                 if (end == DialogResult.Yes)
                 {
                     SavePic();
-                    doNotSave = false;
+                    if (doNotSave == true)
+                    {
+                        return;
+                    }
                 }
                 if (end == DialogResult.No)
                 {
@@ -282,12 +285,19 @@ namespace Title
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Only Yes or No are offered here, so closing the window cannot be cancelled by this
-            // prompt.
+            // Only Yes or No are offered here. The window stays open only when Yes was chosen and
+            // the picture was not saved.
             if (doNotSave == true)
             {
                 if (MessageBox.Show("現在の画像が保存されていません。\n画像保存しますか？", "保存確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                { SavePic(); }
+                {
+                    SavePic();
+                    if (doNotSave == true)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
+                }
             }
 
             // The mutex is released here as well, because closing the window does not go through

@@ -94,13 +94,14 @@ namespace Title
         }
 
         /// <summary>
-        /// Copy, cut, the flips and part save on the rectangle from firstPointF to secondPointF,
-        /// turned from millimetres into pixels of the picture.
+        /// Copy, cut, the flips and part save on the rectangle between firstPointF and the pointer,
+        /// whose lower-right corner is secondPointF, turned from millimetres into pixels of the
+        /// picture.
         /// </summary>
         private void ActOnSelection()
         {
             Bitmap picture = this.PictureCopy();
-            Rectangle rect = Rectangle.Intersect(Rectangle.Round(RectangleF.FromLTRB(this.firstPointF.X / 0.254f, this.firstPointF.Y / 0.254f, this.secondPointF.X / 0.254f, this.secondPointF.Y / 0.254f)), new Rectangle(Point.Empty, picture.Size));
+            Rectangle rect = Rectangle.Intersect(Rectangle.Round(RectangleF.FromLTRB(Math.Min(this.firstPointF.X, this.mousePointF.X) / 0.254f, Math.Min(this.firstPointF.Y, this.mousePointF.Y) / 0.254f, this.secondPointF.X / 0.254f, this.secondPointF.Y / 0.254f)), new Rectangle(Point.Empty, picture.Size));
             if (rect.Width == 0 || rect.Height == 0)
             {
                 return;

@@ -247,10 +247,8 @@ namespace Title
                         graphics.DrawRectangle(pen2, x, y, num2, num3);
                     }
                     this.AddBoxOutline(x, y, num2, num3);
-                    this.firstPointF.X = x;
-                    this.firstPointF.Y = y;
-                    this.secondPointF.X = this.firstPointF.X + num2;
-                    this.secondPointF.Y = this.firstPointF.Y + num3;
+                    this.secondPointF.X = x + num2;
+                    this.secondPointF.Y = y + num3;
                 }
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
@@ -272,10 +270,8 @@ namespace Title
                 }
                 graphics.DrawRectangle(pen, x, y, num, num2);
                 graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.firstPointF.X = x;
-                this.firstPointF.Y = y;
-                this.secondPointF.X = this.firstPointF.X + num;
-                this.secondPointF.Y = this.firstPointF.Y + num2;
+                this.secondPointF.X = x + num;
+                this.secondPointF.Y = y + num2;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -296,10 +292,8 @@ namespace Title
                 }
                 graphics.DrawRectangle(pen, x, y, num, num2);
                 graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.firstPointF.X = x;
-                this.firstPointF.Y = y;
-                this.secondPointF.X = this.firstPointF.X + num;
-                this.secondPointF.Y = this.firstPointF.Y + num2;
+                this.secondPointF.X = x + num;
+                this.secondPointF.Y = y + num2;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -320,10 +314,8 @@ namespace Title
                 }
                 graphics.DrawRectangle(pen, x, y, num, num2);
                 graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.firstPointF.X = x;
-                this.firstPointF.Y = y;
-                this.secondPointF.X = this.firstPointF.X + num;
-                this.secondPointF.Y = this.firstPointF.Y + num2;
+                this.secondPointF.X = x + num;
+                this.secondPointF.Y = y + num2;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -350,10 +342,8 @@ namespace Title
                 }
                 graphics.DrawRectangle(pen, x, y, num, num2);
                 graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.firstPointF.X = x;
-                this.firstPointF.Y = y;
-                this.secondPointF.X = this.firstPointF.X + num;
-                this.secondPointF.Y = this.firstPointF.Y + num2;
+                this.secondPointF.X = x + num;
+                this.secondPointF.Y = y + num2;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -374,10 +364,8 @@ namespace Title
                 }
                 graphics.DrawRectangle(pen, x, y, num, num2);
                 graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.firstPointF.X = x;
-                this.firstPointF.Y = y;
-                this.secondPointF.X = this.firstPointF.X + num;
-                this.secondPointF.Y = this.firstPointF.Y + num2;
+                this.secondPointF.X = x + num;
+                this.secondPointF.Y = y + num2;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -397,10 +385,8 @@ namespace Title
                 }
                 graphics.DrawEllipse(pen, x, y, num, num2);
                 this.shapePath.AddEllipse(x, y, num, num2);
-                this.firstPointF.X = x;
-                this.firstPointF.Y = y;
-                this.secondPointF.X = this.firstPointF.X + num;
-                this.secondPointF.Y = this.firstPointF.Y + num2;
+                this.secondPointF.X = x + num;
+                this.secondPointF.Y = y + num2;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -420,10 +406,8 @@ namespace Title
                 }
                 graphics.DrawEllipse(pen, x, y, num, num2);
                 graphics.DrawEllipse(pen2, x, y, num, num2);
-                this.firstPointF.X = x;
-                this.firstPointF.Y = y;
-                this.secondPointF.X = this.firstPointF.X + num;
-                this.secondPointF.Y = this.firstPointF.Y + num2;
+                this.secondPointF.X = x + num;
+                this.secondPointF.Y = y + num2;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -518,10 +502,8 @@ namespace Title
                 this.shapePath.AddPolygon(array2);
                 graphics.DrawRectangle(pen, x, y, num, num2);
                 graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.firstPointF.X = x;
-                this.firstPointF.Y = y;
-                this.secondPointF.X = this.firstPointF.X + num;
-                this.secondPointF.Y = this.firstPointF.Y + num2;
+                this.secondPointF.X = x + num;
+                this.secondPointF.Y = y + num2;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -553,10 +535,8 @@ namespace Title
                 graphics.DrawBezier(pen, array3[4], array3[5], array3[6], array3[7]);
                 this.shapePath.AddBezier(array3[0], array3[1], array3[2], array3[3]);
                 this.shapePath.AddBezier(array3[4], array3[5], array3[6], array3[7]);
-                this.firstPointF.X = num;
-                this.firstPointF.Y = num2;
-                this.secondPointF.X = this.firstPointF.X + num3;
-                this.secondPointF.Y = this.firstPointF.Y + num4;
+                this.secondPointF.X = num + num3;
+                this.secondPointF.Y = num2 + num4;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -841,7 +821,7 @@ namespace Title
                     x = (float)num33;
                     y = (float)num34;
                 }
-                graphics.TranslateTransform(this.firstPointF.X, this.firstPointF.Y);
+                graphics.TranslateTransform(Math.Min(this.firstPointF.X, this.mousePointF.X), Math.Min(this.firstPointF.Y, this.mousePointF.Y));
                 graphics.DrawPolygon(pen, array6);
                 this.shapePath.AddPolygon(array6);
                 this.shapePath.Transform(graphics.Transform);
@@ -851,7 +831,7 @@ namespace Title
                 float num35 = (float)this.deepNumericUpDown.Value;
                 int num36 = (int)this.pinCountNumericUpDown.Value;
                 int num37 = num36;
-                PointF pointF5 = new PointF(this.firstPointF.X, this.firstPointF.Y);
+                PointF pointF5 = new PointF(Math.Min(this.firstPointF.X, this.mousePointF.X), Math.Min(this.firstPointF.Y, this.mousePointF.Y));
                 var pointF6 = pointF5;
                 float num38 = (float)Math.Abs(this.mousePointF.X - this.firstPointF.X);
                 float num39 = (float)Math.Abs(this.mousePointF.Y - this.firstPointF.Y);

@@ -89,7 +89,7 @@ namespace Title {
         private bool torans4 = false;        //色1透過
 
 
-        public PointF firstPointF = new PointF();        // 長方形の左上の座標
+        public PointF firstPointF = new PointF();        // 長方形の始点(1回目の押下の座標)
         public PointF secondPointF = new PointF();        // 長方形の右下の座標
         public SizeF cornerSizeF = new SizeF();          //丸角サイズ
 
