@@ -112,9 +112,9 @@ namespace Tests
             for (int x = 0; x < canvas.Width; x++)
                 for (int y = 0; y < canvas.Height; y++)
                     if (canvas.GetPixel(x, y).A > 0) { right = Math.Max(right, x); bottom = Math.Max(bottom, y); }
-            // from the pointer's millimetre (100, 75 mm), less 1 mm, the plate is the word plus 1 mm
-            Assert.InRange(right, 394 + text.Width - 8, 394 + text.Width + 8);
-            Assert.InRange(bottom, 295 + text.Height - 8, 295 + text.Height + 8);
+            // from the pointer's millimetre (102, 76 mm), less 1 mm, the plate is the word plus 1 mm
+            Assert.InRange(right, 402 + text.Width - 8, 402 + text.Width + 8);
+            Assert.InRange(bottom, 299 + text.Height - 8, 299 + text.Height + 8);
         }
 
         [Fact]

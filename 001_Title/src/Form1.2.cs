@@ -194,8 +194,11 @@ namespace Title
             {
                 g.DrawLine(pen,0,i, posSelectPanel.Width,i);
             }
+            posSelectPanel.BackgroundImage?.Dispose();
             posSelectPanel.BackgroundImage = bitmap;
             g.Dispose();
+            pen.Dispose();
+            brush.Dispose();
         }
 
         /// <summary>
@@ -584,7 +587,9 @@ namespace Title
                 checkedListBox.ClearSelected();
                 checkedListBox.SelectedIndex = 0;
                 checkedListBox.SetItemChecked(0, true);
+                paintCheckBox.Checked = true;
                 patternCheckBox.Checked = false;
+                formData.type = PaintType.PAINT;
                 formData.paintEnabled = true;
                 formData.patternEnabled = false;
                 formData.gradetionEnabled = false;

@@ -56,6 +56,7 @@ namespace Title
             Bitmap tempPatt = new Bitmap(patternImgBox.Width, patternImgBox.Height);
             Graphics tempGraphics = Graphics.FromImage(tempPatt);
             tempGraphics.Clear(Color.Transparent);
+            tempGraphics.Dispose();
             // After these four assignments, patternImgBox.Image is the transparent tempPatt.
             // patternImgBox.BackgroundImage and textureImgBox.BackgroundImage then refer to one
             // and the same Bitmap object, so whatever is drawn into it appears in both boxes.
@@ -86,6 +87,8 @@ namespace Title
             // The boxes receive the bitmap before anything is drawn on it. Assigning an image only
             // invalidates a box, and the repaint comes after this method has returned on the UI
             // thread, by which time the tile is finished.
+            // 各ケースは自分の Graphics を開くので、ここで閉じる
+            textureG.Dispose();
             switch (formData.patNo)
             {
                 // Case 0 draws horizontal lines at y = 1 and y = 13, which are 12 apart. The next
@@ -2662,9 +2665,13 @@ namespace Title
             // matching the ground that every tile is cleared to.
             patternImgBox.BackColor = patternColor1Panel.BackColor;
             // Disposing the Graphics does not dispose its bitmap, which the boxes keep showing.
-            // textureG is the Graphics the matched case drew with, or the fallback one when no
-            // case matched.
+            // textureG is the Graphics the matched case drew with, or, when no case matched, the
+            // fallback one, already disposed above (a second Dispose does nothing).
             textureG.Dispose();
+            penColor2.Dispose();
+            penColor1.Dispose();
+            brushColor2.Dispose();
+            brushColor1.Dispose();
         }
     }
 }

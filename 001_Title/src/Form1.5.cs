@@ -438,6 +438,7 @@ namespace Title
                     photoBox.BackgroundImage = openPic;
                 }
             }
+            g.Dispose();
         }
 
         /// <summary>

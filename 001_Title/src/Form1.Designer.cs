@@ -324,6 +324,7 @@ namespace Title
                 var bitmap2 = new Bitmap(this.copyPictureBox.BackgroundImage);
                 bitmap2.SetResolution(100f, 100f);
                 DrawImageAt(graphics, bitmap2, this.mousePointF.X, this.mousePointF.Y);
+                bitmap2.Dispose();
             }
             if (this.cut && this.drawFlag)
             {
@@ -608,7 +609,7 @@ namespace Title
                 float radius = (val > val2) ? val : val2;
                 PointF p = new PointF(num3 + radius, num4 + radius);
                 float num7 = radius * (this.dent / 10f);
-                float num8 = 360 / num;
+                float num8 = 360f / num;
                 if (num % 2 == 0)
                 {
                     angle2 = 90f + num8 / 2f;
@@ -1036,8 +1037,8 @@ namespace Title
                     bitmap3.SetResolution(100f, 100f);
                     this.drawShowBox.Image = bitmap3;
                     var graphics3 = Graphics.FromImage(bitmap3);
-                    pointF15.X = (float)Math.Round(e.X * 0.25f, 0);
-                    pointF15.Y = (float)Math.Round(e.Y * 0.25f, 0);
+                    pointF15.X = (float)Math.Round(e.X * 0.254f, 0);
+                    pointF15.Y = (float)Math.Round(e.Y * 0.254f, 0);
                     graphics3.TextRenderingHint = Drawing.Text.TextRenderingHint.AntiAlias;
                     graphics3.PageUnit = GraphicsUnit.Millimeter;
                     graphics3.PageScale = 1f;
@@ -1133,6 +1134,7 @@ namespace Title
                             {
                                 var pen4 = new Pen(Color.FromArgb(random.Next(255), random.Next(255), random.Next(255)));
                                 graphics3.DrawBezier(pen4, new Point(0, i), new Point((int)this.A4Width / 3, i + (int)this.A4Height / 3), new Point((int)this.A4Width * 2 / 3, i - (int)this.A4Height / 3), new Point((int)this.A4Width, i));
+                                pen4.Dispose();
                             }
                             graphicsPath.Dispose();
                             break;
@@ -1410,7 +1412,7 @@ namespace Title
                             }
                             if (this.picOpenFileDialog.FileName == "")
                             {
-                                return;
+                                break;
                             }
                             float width2 = this.photoBox.BackgroundImage.Width;
                             float height4 = this.photoBox.BackgroundImage.Height;
@@ -1754,10 +1756,14 @@ namespace Title
                             DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15);
                             break;
                     }
+                    graphics3.Dispose();
                 }
             }
             this.drawShowBox.BackgroundImage = bitmap;
             graphics.Dispose();
+            pen.Dispose();
+            pen2.Dispose();
+            black.Dispose();
         }
 
         /// <summary>

@@ -500,6 +500,7 @@ namespace Title {
                 // RoundSelectDraw(0). The label's designer text must therefore already parse.
                 LinearGradientBrush lgBrush = new LinearGradientBrush(rect, color1, color2, int.Parse(angleLabel.Text));
                 g.FillRectangle(lgBrush, rect);
+                lgBrush.Dispose();
                 // gradeType 0 means a linear gradient. 2 means a symmetric linear one and
                 // overrides 0 when that option is checked. 1 means centred.
                 formData.gradeType = 0;
@@ -525,10 +526,11 @@ namespace Title {
                 pgBrush.SurroundColors = new Color[] { gradetionColor2Panel.BackColor };
 
                 g.FillRectangle(pgBrush, rect);
-                // The path brush is never disposed, only the path is.
+                pgBrush.Dispose();
                 gPath.Dispose();
             }
 
+            gradetionpictureBox.Image?.Dispose();
             gradetionpictureBox.Image = bmp;
             g.Dispose();
 
@@ -663,6 +665,7 @@ namespace Title {
                 g.FillRectangle(gBrush, rect);
                 barPictureBox.Image = bmp;
 
+                gBrush.Dispose();
                 g.Dispose();
             }
 
@@ -804,6 +807,12 @@ namespace Title {
             g.FillEllipse(bsw, 8, 8, 48, 48);
             g.FillEllipse(bsc, 16, 16, 32, 32);
             g.Dispose();
+            norm.Dispose();
+            norm2.Dispose();
+            norm3.Dispose();
+            bsc.Dispose();
+            bsw.Dispose();
+            roundSelectPanel.BackgroundImage?.Dispose();
             roundSelectPanel.BackgroundImage = bmp;
 
             //四角の場合は0と90度以外は反対
