@@ -208,6 +208,11 @@ namespace Tests
             Press(form, 150, 130);
             Assert.True(Near(At(form, 70, 75), Green) && Near(At(form, 130, 75), Yellow));
             Assert.Equal(0, At(form, 100, 110).A);
+
+            // 写真 before a photo is loaded: the outline alone
+            form = Box(0, "PhotoCheckBox_Click");
+            Assert.True(Near(At(form, 50, 75), Blue));
+            Assert.Equal(0, At(form, 100, 75).A);
         }
 
         [Fact]

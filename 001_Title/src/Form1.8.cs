@@ -173,7 +173,7 @@ namespace Title
                 }
                 else
                 {
-                    if (this.formData.photoEnabled)
+                    if (this.formData.photoEnabled && this.photoBox.BackgroundImage != null)
                     {
                         // 写真：プレビューの箱に入れ、図形の形に切り抜く
                         graphics.SetClip(this.shapePath);

@@ -223,7 +223,7 @@ namespace Title
                         }
                         this.drawShowBox.BackgroundImage = bitmap;
                     }
-                    if (this.formData.photoEnabled)
+                    if (this.formData.photoEnabled && this.photoBox.BackgroundImage != null)
                     {
                         float width = this.photoBox.BackgroundImage.Width;
                         float height = this.photoBox.BackgroundImage.Height;
