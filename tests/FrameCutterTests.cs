@@ -148,6 +148,7 @@ namespace Tests
             var corner = Decide(lr, ud, false, false)[0];
             Assert.Equal(new Point(lr ? 29 : 0, ud ? 19 : 0), Source(corner, 0, 0));
             Assert.Equal(new Point(lr ? 0 : 29, ud ? 0 : 19), Source(corner, 29, 19));
+            Assert.Equal(new Point(lr ? 0 : 29, ud ? 19 : 0), Source(corner, 29, 0));
         }
 
         [Fact]

@@ -366,8 +366,8 @@ namespace FrameCutter
                 Graphics g = Graphics.FromImage(rotateBmp);
                 //回転する座標を設定
                 rotateArray[0] = cornerRD;
-                rotateArray[1] = cornerRU;
-                rotateArray[2] = cornerLD;
+                rotateArray[1] = cornerLD;
+                rotateArray[2] = cornerRU;
                 //画像描画
                 g.DrawImage(this.cornerBmp, rotateArray);
                 //描画エリアに反映
