@@ -115,7 +115,17 @@ namespace FrameCutter
             if (result == DialogResult.OK)
             {
                 //取得した画像ファイルをbitMap型の変数に格納
-                Bitmap img = new Bitmap(openFileDialog.FileName);
+                Bitmap img;
+                try
+                {
+                    img = new Bitmap(openFileDialog.FileName);
+                }
+                catch (ArgumentException)
+                {
+                    //画像でないファイルは警告して読み込まない(前の画像はそのまま)
+                    System.Windows.Forms.MessageBox.Show("画像を読み込みできませんでした。", "警告", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    return;
+                }
                 // Every bitmap here is given the same 100 dpi, so DrawImage's resolution scaling
                 // copies one source pixel to one target pixel.
                 img.SetResolution(100.0F, 100.0F);
