@@ -154,7 +154,12 @@ namespace FrameCutter
                 imgCheck = false;
             }
             // Runs on both success and cancel. BackgroundImage is never null here, because
-            // InitializeObject set a blank one.
+            // InitializeObject set a blank one. The sizes are re-read, as DecideButton_Click does,
+            // because the handlers skip updates while imgCheck is false.
+            cornerXSize = (int)cornerXNumericUpDown.Value;
+            cornerYSize = (int)cornerYNumericUpDown.Value;
+            lineUSize = (int)lineUNumericUpDown.Value;
+            lineLSize = (int)lineLNumericUpDown.Value;
             DrawCutLine();
         }
 
