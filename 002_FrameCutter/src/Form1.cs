@@ -138,6 +138,7 @@ namespace FrameCutter
                     // Images wider or taller than the 720×720 canvas are rejected with no message.
                     // The previous image and imgCheck stay as they were, and the guides are not
                     // redrawn.
+                    img.Dispose();
                     return;
                 }
                 //メインの画像に背景の画像をセット
@@ -168,8 +169,14 @@ namespace FrameCutter
         {
             //指定したサイズの画像を作成
             Bitmap newImage = new Bitmap(this.pictureBox.Width, this.pictureBox.Height);
+            //前の線の画像を開放する(起動時の白紙は背景と同じ画像なので残す)
+            Image oldImage = this.pictureBox.Image;
             //画像の初期化
             this.pictureBox.Image = newImage;
+            if (oldImage != this.pictureBox.BackgroundImage)
+            {
+                oldImage.Dispose();
+            }
             
             //新たな線を作る
             Pen pen = new Pen(Color.Orange, 0.1f);
@@ -189,6 +196,7 @@ namespace FrameCutter
 
             //リソースを開放する
             g.Dispose();
+            pen.Dispose();
         }
 
         //横のコーナー
@@ -491,6 +499,7 @@ namespace FrameCutter
                     newImage = new Bitmap(cornerPictureBox.BackgroundImage);
                     //画像保存
                     newImage.Save(saveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                    newImage.Dispose();
                 }
             }
         }
@@ -512,6 +521,7 @@ namespace FrameCutter
                     newImage = new Bitmap(upPictureBox.BackgroundImage);
                     //画像保存
                     newImage.Save(saveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                    newImage.Dispose();
                 }
             }
         }
@@ -533,6 +543,7 @@ namespace FrameCutter
                     newImage = new Bitmap(leftPictureBox.BackgroundImage);
                     //画像保存
                     newImage.Save(saveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                    newImage.Dispose();
                 }
             }
         }
