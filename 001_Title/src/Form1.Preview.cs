@@ -1031,8 +1031,8 @@ namespace Title
                     }
                     PointF pointF15 = new PointF(0f, 0f);
                     Brush brush = new SolidBrush(this.formData.textColor);
-                    Brush brush2 = new SolidBrush(this.edgeColorPanel.BackColor);
-                    Brush brush3 = new SolidBrush(Color.White);
+                    Brush edgeBrush = new SolidBrush(this.edgeColorPanel.BackColor);
+                    Brush whiteBrush = new SolidBrush(Color.White);
                     Bitmap bitmap3 = new Bitmap(this.drawShowBox.Image);
                     bitmap3.SetResolution(100f, 100f);
                     this.drawShowBox.Image = bitmap3;
@@ -1042,8 +1042,8 @@ namespace Title
                     graphics3.TextRenderingHint = Drawing.Text.TextRenderingHint.AntiAlias;
                     graphics3.PageUnit = GraphicsUnit.Millimeter;
                     graphics3.PageScale = 1f;
-                    float val12 = (float)this.shadowNumericUpDown.Value;
-                    SizeF a = MeasureText(graphics3, this.textBox.Text, this.fontDialog.Font, format);
+                    float shadowSize = (float)this.shadowNumericUpDown.Value;
+                    SizeF textSize = MeasureText(graphics3, this.textBox.Text, this.fontDialog.Font, format);
                     switch (this.formData.type)
                     {
                         case 0:
@@ -1086,21 +1086,21 @@ namespace Title
                             }
                             if (this.formData.arrange == 3)
                             {
-                                float value2 = (float)this.roundNumeric.Value;
+                                float radius = (float)this.roundNumeric.Value;
                                 float height = this.formData.textFont.GetHeight(graphics3);
                                 int lineSpacing = this.formData.textFont.FontFamily.GetLineSpacing(this.formData.textFont.Style);
                                 int cellAscent = this.formData.textFont.FontFamily.GetCellAscent(this.formData.textFont.Style);
-                                float val13 = height * cellAscent / lineSpacing;
+                                float ascent = height * cellAscent / lineSpacing;
                                 var graphicsPath7 = new Drawing2D.GraphicsPath();
                                 graphicsPath7.AddString(this.formData.formText, this.formData.textFont.FontFamily, (int)this.formData.textFont.Style, this.formData.textFont.Size, new PointF(0f, 0f), new StringFormat());
                                 RectangleF bounds3 = graphicsPath7.GetBounds();
-                                graphicsPath7.Transform(new Drawing2D.Matrix(1f, 0f, 0f, -1f, -bounds3.Left, val13));
-                                float num90 = 6.2831855f / bounds3.Width;
-                                graphicsPath7.Transform(new Drawing2D.Matrix(num90, 0f, 0f, num90, 0f, 0f));
+                                graphicsPath7.Transform(new Drawing2D.Matrix(1f, 0f, 0f, -1f, -bounds3.Left, ascent));
+                                float scale = 6.2831855f / bounds3.Width;
+                                graphicsPath7.Transform(new Drawing2D.Matrix(scale, 0f, 0f, scale, 0f, 0f));
                                 PointF[] pathPoints3 = graphicsPath7.PathPoints;
                                 for (int i = 0; i < pathPoints3.Length; i++)
                                 {
-                                    pathPoints3[i] = new PointF(value2 * (1f + pathPoints3[i].Y) * (float)Math.Cos(pathPoints3[i].X), value2 * (1f + pathPoints3[i].Y) * (float)Math.Sin(pathPoints3[i].X));
+                                    pathPoints3[i] = new PointF(radius * (1f + pathPoints3[i].Y) * (float)Math.Cos(pathPoints3[i].X), radius * (1f + pathPoints3[i].Y) * (float)Math.Sin(pathPoints3[i].X));
                                 }
                                 graphicsPath7 = new Drawing2D.GraphicsPath(pathPoints3, graphicsPath7.PathTypes);
                                 graphics3.TranslateTransform(pointF15.X, pointF15.Y);
@@ -1108,12 +1108,12 @@ namespace Title
                             }
                             if (this.formData.arrange == 4)
                             {
-                                float num91 = 1f / (90f / (float)(float)(this.roundNumericUpDown.Value * new decimal(15)));
+                                float shear = 1f / (90f / (float)(this.roundNumericUpDown.Value * 15));
                                 Drawing2D.Matrix matrix = new Drawing2D.Matrix();
                                 matrix.RotateAt(0f, pointF15);
-                                matrix.Shear(0f, -num91);
+                                matrix.Shear(0f, -shear);
                                 graphics3.Transform = matrix;
-                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y + pointF15.X * num91, format);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y + pointF15.X * shear, format);
                                 matrix.Dispose();
                             }
                             break;
@@ -1132,9 +1132,9 @@ namespace Title
                             var random = new Random();
                             for (int i = 0; i < (int)this.A4Height; i++)
                             {
-                                var pen4 = new Pen(Color.FromArgb(random.Next(255), random.Next(255), random.Next(255)));
-                                graphics3.DrawBezier(pen4, new Point(0, i), new Point((int)this.A4Width / 3, i + (int)this.A4Height / 3), new Point((int)this.A4Width * 2 / 3, i - (int)this.A4Height / 3), new Point((int)this.A4Width, i));
-                                pen4.Dispose();
+                                var randomPen = new Pen(Color.FromArgb(random.Next(255), random.Next(255), random.Next(255)));
+                                graphics3.DrawBezier(randomPen, new Point(0, i), new Point((int)this.A4Width / 3, i + (int)this.A4Height / 3), new Point((int)this.A4Width * 2 / 3, i - (int)this.A4Height / 3), new Point((int)this.A4Width, i));
+                                randomPen.Dispose();
                             }
                             graphicsPath.Dispose();
                             break;
@@ -1146,48 +1146,48 @@ namespace Title
                                 this.arrangeCheckedListBox.SetItemChecked(0, true);
                                 this.formData.arrange = 0;
                             }
-                            var pen5 = new Pen(Color.Red);
-                            int num92 = 0;
+                            var linePen = new Pen(Color.Red);
+                            int colorIndex = 0;
                             var graphicsPath2 = new Drawing2D.GraphicsPath();
                             graphicsPath2.AddString(this.formData.formText, this.formData.textFont.FontFamily, (int)this.formData.textFont.Style, this.formData.textFont.Size * 0.354f, new PointF(0f, 0f), new StringFormat());
                             graphics3.SetClip(graphicsPath2);
                             var bounds5 = graphicsPath2.GetBounds();
                             graphics3.TranslateClip(pointF15.X, pointF15.Y - bounds5.Top);
-                            float val14 = bounds5.Height / 7f + 1f;
-                            for (float num93 = pointF15.Y + 2f; num93 < pointF15.Y + bounds5.Height + 1f; num93 += bounds5.Height / 7f)
+                            float lineWidth = bounds5.Height / 7f + 1f;
+                            for (float lineY = pointF15.Y + 2f; lineY < pointF15.Y + bounds5.Height + 1f; lineY += bounds5.Height / 7f)
                             {
-                                switch (num92)
+                                switch (colorIndex)
                                 {
                                     case 0:
-                                        pen5 = new Pen(Color.Red, val14);
+                                        linePen = new Pen(Color.Red, lineWidth);
                                         break;
                                     case 1:
-                                        pen5 = new Pen(Color.Orange, val14);
+                                        linePen = new Pen(Color.Orange, lineWidth);
                                         break;
                                     case 2:
-                                        pen5 = new Pen(Color.Yellow, val14);
+                                        linePen = new Pen(Color.Yellow, lineWidth);
                                         break;
                                     case 3:
-                                        pen5 = new Pen(Color.Green, val14);
+                                        linePen = new Pen(Color.Green, lineWidth);
                                         break;
                                     case 4:
-                                        pen5 = new Pen(Color.Blue, val14);
+                                        linePen = new Pen(Color.Blue, lineWidth);
                                         break;
                                     case 5:
-                                        pen5 = new Pen(Color.Navy, val14);
+                                        linePen = new Pen(Color.Navy, lineWidth);
                                         break;
                                     case 6:
-                                        pen5 = new Pen(Color.Purple, val14);
+                                        linePen = new Pen(Color.Purple, lineWidth);
                                         break;
                                 }
-                                graphics3.DrawLine(pen5, new Point(0, (int)num93), new Point((int)this.A4Width, (int)num93));
-                                if (num92 == 6)
+                                graphics3.DrawLine(linePen, new Point(0, (int)lineY), new Point((int)this.A4Width, (int)lineY));
+                                if (colorIndex == 6)
                                 {
-                                    num92 = 0;
+                                    colorIndex = 0;
                                 }
                                 else
                                 {
-                                    num92++;
+                                    colorIndex++;
                                 }
                             }
                             graphicsPath2.Dispose();
@@ -1196,11 +1196,10 @@ namespace Title
                             this.formData.patSize = this.PattSizeFromTrackBar(this.level);
                             var textureBrush = new TextureBrush(this.textureImgBox.BackgroundImage, Drawing2D.WrapMode.Tile);
                             textureBrush.Transform = new Drawing2D.Matrix(this.formData.patSize, 0f, 0f, this.formData.patSize, 0f, 0f);
-                            var textureBrush2 = textureBrush;
-                            textureBrush2.RotateTransform(this.formData.patRotate);
+                            textureBrush.RotateTransform(this.formData.patRotate);
                             if (this.formData.arrange == 0)
                             {
-                                DrawText(graphics3, this.formData.formText, this.formData.textFont, textureBrush2, pointF15, format);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, textureBrush, pointF15, format);
                             }
                             if (this.formData.arrange == 1)
                             {
@@ -1216,7 +1215,7 @@ namespace Title
                                 }
                                 graphicsPath8 = new Drawing2D.GraphicsPath(pathPoints4, graphicsPath8.PathTypes);
                                 graphics3.TranslateTransform(pointF15.X, pointF15.Y);
-                                graphics3.FillPath(textureBrush2, graphicsPath8);
+                                graphics3.FillPath(textureBrush, graphicsPath8);
                             }
                             if (this.formData.arrange == 2)
                             {
@@ -1232,38 +1231,38 @@ namespace Title
                                 }
                                 graphicsPath9 = new Drawing2D.GraphicsPath(pathPoints5, graphicsPath9.PathTypes);
                                 graphics3.TranslateTransform(pointF15.X, pointF15.Y);
-                                graphics3.FillPath(textureBrush2, graphicsPath9);
+                                graphics3.FillPath(textureBrush, graphicsPath9);
                             }
                             if (this.formData.arrange == 3)
                             {
-                                float value3 = (float)this.roundNumeric.Value;
+                                float radius = (float)this.roundNumeric.Value;
                                 float height2 = this.formData.textFont.GetHeight(graphics3);
                                 int lineSpacing2 = this.formData.textFont.FontFamily.GetLineSpacing(this.formData.textFont.Style);
                                 int cellAscent2 = this.formData.textFont.FontFamily.GetCellAscent(this.formData.textFont.Style);
-                                float val15 = height2 * cellAscent2 / lineSpacing2;
+                                float ascent = height2 * cellAscent2 / lineSpacing2;
                                 var graphicsPath10 = new Drawing2D.GraphicsPath();
                                 graphicsPath10.AddString(this.formData.formText, this.formData.textFont.FontFamily, (int)this.formData.textFont.Style, this.formData.textFont.Size, new PointF(0f, 0f), new StringFormat());
                                 RectangleF bounds8 = graphicsPath10.GetBounds();
-                                graphicsPath10.Transform(new Drawing2D.Matrix(1f, 0f, 0f, -1f, -bounds8.Left, val15));
-                                float num94 = 6.2831855f / bounds8.Width;
-                                graphicsPath10.Transform(new Drawing2D.Matrix(num94, 0f, 0f, num94, 0f, 0f));
+                                graphicsPath10.Transform(new Drawing2D.Matrix(1f, 0f, 0f, -1f, -bounds8.Left, ascent));
+                                float scale = 6.2831855f / bounds8.Width;
+                                graphicsPath10.Transform(new Drawing2D.Matrix(scale, 0f, 0f, scale, 0f, 0f));
                                 PointF[] pathPoints6 = graphicsPath10.PathPoints;
                                 for (int i = 0; i < pathPoints6.Length; i++)
                                 {
-                                    pathPoints6[i] = new PointF(value3 * (1f + pathPoints6[i].Y) * (float)Math.Cos(pathPoints6[i].X), value3 * (1f + pathPoints6[i].Y) * (float)Math.Sin(pathPoints6[i].X));
+                                    pathPoints6[i] = new PointF(radius * (1f + pathPoints6[i].Y) * (float)Math.Cos(pathPoints6[i].X), radius * (1f + pathPoints6[i].Y) * (float)Math.Sin(pathPoints6[i].X));
                                 }
                                 graphicsPath10 = new Drawing2D.GraphicsPath(pathPoints6, graphicsPath10.PathTypes);
                                 graphics3.TranslateTransform(pointF15.X, pointF15.Y);
-                                graphics3.FillPath(textureBrush2, graphicsPath10);
+                                graphics3.FillPath(textureBrush, graphicsPath10);
                             }
                             if (this.formData.arrange == 4)
                             {
-                                float num95 = 1f / (90f / (float)(float)(this.roundNumericUpDown.Value * new decimal(15)));
+                                float shear = 1f / (90f / (float)(this.roundNumericUpDown.Value * 15));
                                 Drawing2D.Matrix matrix2 = new Drawing2D.Matrix();
                                 matrix2.RotateAt(0f, pointF15);
-                                matrix2.Shear(0f, -num95);
+                                matrix2.Shear(0f, -shear);
                                 graphics3.Transform = matrix2;
-                                DrawText(graphics3, this.formData.formText, this.formData.textFont, textureBrush2, pointF15.X, pointF15.Y + pointF15.X * num95, format);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, textureBrush, pointF15.X, pointF15.Y + pointF15.X * shear, format);
                                 matrix2.Dispose();
                             }
                             break;
@@ -1272,31 +1271,31 @@ namespace Title
                             {
                                 if (this.repeatRadioButton.Checked)
                                 {
-                                    a.Width = a.Width / 4f;
-                                    a.Height = a.Height / 4f;
-                                    if (a.Width <= 0f)
+                                    textSize.Width = textSize.Width / 4f;
+                                    textSize.Height = textSize.Height / 4f;
+                                    if (textSize.Width <= 0f)
                                     {
-                                        a.Width = 10f;
+                                        textSize.Width = 10f;
                                     }
-                                    if (a.Height <= 0f)
+                                    if (textSize.Height <= 0f)
                                     {
-                                        a.Height = 10f;
+                                        textSize.Height = 10f;
                                     }
                                 }
                                 else
                                 {
-                                    if (a.Width <= 0f)
+                                    if (textSize.Width <= 0f)
                                     {
-                                        a.Width = 10f;
+                                        textSize.Width = 10f;
                                     }
-                                    if (a.Height <= 0f)
+                                    if (textSize.Height <= 0f)
                                     {
-                                        a.Height = 10f;
+                                        textSize.Height = 10f;
                                     }
                                 }
                                 var point = new PointF(pointF15.X, pointF15.Y);
-                                var rectangle = new RectangleF(point, a);
-                                var linearGradientBrush = new Drawing2D.LinearGradientBrush(rectangle, this.formData.gradetionColor1, this.formData.gradetionColor2, (float)int.Parse(this.angleLabel.Text));
+                                var rectangle = new RectangleF(point, textSize);
+                                var linearGradientBrush = new Drawing2D.LinearGradientBrush(rectangle, this.formData.gradetionColor1, this.formData.gradetionColor2, int.Parse(this.angleLabel.Text));
                                 if (this.formData.arrange == 0)
                                 {
                                     DrawText(graphics3, this.formData.formText, this.formData.textFont, linearGradientBrush, pointF15, format);
@@ -1315,7 +1314,7 @@ namespace Title
                                     }
                                     graphicsPath11 = new Drawing2D.GraphicsPath(pathPoints7, graphicsPath11.PathTypes);
                                     graphics3.TranslateTransform(pointF15.X, pointF15.Y);
-                                    linearGradientBrush = new Drawing2D.LinearGradientBrush(bounds9, this.formData.gradetionColor1, this.formData.gradetionColor2, (float)int.Parse(this.angleLabel.Text));
+                                    linearGradientBrush = new Drawing2D.LinearGradientBrush(bounds9, this.formData.gradetionColor1, this.formData.gradetionColor2, int.Parse(this.angleLabel.Text));
                                     graphics3.FillPath(linearGradientBrush, graphicsPath11);
                                 }
                                 if (this.formData.arrange == 2)
@@ -1332,7 +1331,7 @@ namespace Title
                                     }
                                     graphicsPath12 = new Drawing2D.GraphicsPath(pathPoints8, graphicsPath12.PathTypes);
                                     graphics3.TranslateTransform(pointF15.X, pointF15.Y);
-                                    linearGradientBrush = new Drawing2D.LinearGradientBrush(bounds10, this.formData.gradetionColor1, this.formData.gradetionColor2, (float)int.Parse(this.angleLabel.Text));
+                                    linearGradientBrush = new Drawing2D.LinearGradientBrush(bounds10, this.formData.gradetionColor1, this.formData.gradetionColor2, int.Parse(this.angleLabel.Text));
                                     graphics3.FillPath(linearGradientBrush, graphicsPath12);
                                 }
                                 if (this.formData.arrange == 3)
@@ -1347,13 +1346,13 @@ namespace Title
                                     float height3 = this.formData.textFont.GetHeight(graphics3);
                                     int lineSpacing3 = this.formData.textFont.FontFamily.GetLineSpacing(this.formData.textFont.Style);
                                     int cellAscent3 = this.formData.textFont.FontFamily.GetCellAscent(this.formData.textFont.Style);
-                                    float val16 = height3 * cellAscent3 / lineSpacing3;
+                                    float ascent = height3 * cellAscent3 / lineSpacing3;
                                     var graphicsPath13 = new Drawing2D.GraphicsPath();
                                     graphicsPath13.AddString(this.formData.formText, this.formData.textFont.FontFamily, (int)this.formData.textFont.Style, this.formData.textFont.Size, new PointF(0f, 0f), new StringFormat());
                                     RectangleF bounds11 = graphicsPath13.GetBounds();
-                                    graphicsPath13.Transform(new Drawing2D.Matrix(1f, 0f, 0f, -1f, -bounds11.Left, val16));
-                                    float num96 = 6.2831855f / bounds11.Width;
-                                    graphicsPath13.Transform(new Drawing2D.Matrix(num96, 0f, 0f, num96, 0f, 0f));
+                                    graphicsPath13.Transform(new Drawing2D.Matrix(1f, 0f, 0f, -1f, -bounds11.Left, ascent));
+                                    float scale = 6.2831855f / bounds11.Width;
+                                    graphicsPath13.Transform(new Drawing2D.Matrix(scale, 0f, 0f, scale, 0f, 0f));
                                     PointF[] pathPoints9 = graphicsPath13.PathPoints;
                                     for (int i = 0; i < pathPoints9.Length; i++)
                                     {
@@ -1361,17 +1360,17 @@ namespace Title
                                     }
                                     graphicsPath13 = new Drawing2D.GraphicsPath(pathPoints9, graphicsPath13.PathTypes);
                                     graphics3.TranslateTransform(pointF15.X, pointF15.Y);
-                                    linearGradientBrush = new Drawing2D.LinearGradientBrush(rect, this.formData.gradetionColor1, this.formData.gradetionColor2, (float)int.Parse(this.angleLabel.Text));
+                                    linearGradientBrush = new Drawing2D.LinearGradientBrush(rect, this.formData.gradetionColor1, this.formData.gradetionColor2, int.Parse(this.angleLabel.Text));
                                     graphics3.FillPath(linearGradientBrush, graphicsPath13);
                                 }
                                 if (this.formData.arrange == 4)
                                 {
-                                    float num97 = 1f / (90f / (float)(float)(this.roundNumericUpDown.Value * new decimal(15)));
+                                    float shear = 1f / (90f / (float)(this.roundNumericUpDown.Value * 15));
                                     Drawing2D.Matrix matrix3 = new Drawing2D.Matrix();
                                     matrix3.RotateAt(0f, pointF15);
-                                    matrix3.Shear(0f, -num97);
+                                    matrix3.Shear(0f, -shear);
                                     graphics3.Transform = matrix3;
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, linearGradientBrush, pointF15.X, pointF15.Y + pointF15.X * num97, format);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, linearGradientBrush, pointF15.X, pointF15.Y + pointF15.X * shear, format);
                                     matrix3.Dispose();
                                 }
                             }
@@ -1381,23 +1380,22 @@ namespace Title
                                 this.arrangeCheckedListBox.SelectedIndex = 0;
                                 this.arrangeCheckedListBox.SetItemChecked(0, true);
                                 this.formData.arrange = 0;
-                                a = MeasureText(graphics3, this.textBox.Text, this.fontDialog.Font);
-                                var p9 = new PointF(pointF15.X, pointF15.Y);
-                                var rectangle = new RectangleF(p9, a);
-                                int value4 = int.Parse(this.gradetionPosLabel.Text);
+                                textSize = MeasureText(graphics3, this.textBox.Text, this.fontDialog.Font);
+                                var point = new PointF(pointF15.X, pointF15.Y);
+                                var rectangle = new RectangleF(point, textSize);
+                                int gradientPos = int.Parse(this.gradetionPosLabel.Text);
                                 var graphicsPath14 = new Drawing2D.GraphicsPath();
                                 graphicsPath14.AddRectangle(rectangle);
                                 var pathGradientBrush = new Drawing2D.PathGradientBrush(graphicsPath14);
-                                pathGradientBrush.CenterPoint = this.SelectPosToPointF2(value4, rectangle);
+                                pathGradientBrush.CenterPoint = this.SelectPosToPointF2(gradientPos, rectangle);
                                 pathGradientBrush.CenterColor = this.formData.gradetionColor1;
                                 pathGradientBrush.SurroundColors = new Color[]
                                 {
                                     this.formData.gradetionColor2
                                 };
-                                Brush brush4 = pathGradientBrush;
                                 if (this.formData.arrange == 0)
                                 {
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush4, pointF15, format);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, pathGradientBrush, pointF15, format);
                                 }
                                 graphicsPath14.Dispose();
                             }
@@ -1414,48 +1412,46 @@ namespace Title
                             {
                                 break;
                             }
-                            float width2 = this.photoBox.BackgroundImage.Width;
-                            float height4 = this.photoBox.BackgroundImage.Height;
-                            float num98 = height4 / width2;
-                            var size3 = new Size((int)(a.Width / this.separat), (int)(a.Width * num98 / this.separat));
+                            float photoWidth = this.photoBox.BackgroundImage.Width;
+                            float photoHeight = this.photoBox.BackgroundImage.Height;
+                            float ratio = photoHeight / photoWidth;
+                            var size3 = new Size((int)(textSize.Width / this.separat), (int)(textSize.Width * ratio / this.separat));
                             var bitmap4 = new Bitmap(this.photoBox.BackgroundImage, size3);
                             var textureBrush3 = new TextureBrush(bitmap4, Drawing2D.WrapMode.Tile);
                             DrawText(graphics3, this.formData.formText, this.formData.textFont, textureBrush3, pointF15, format);
                             break;
                         case 6:
-                            float val18 = (float)this.shadowNumericUpDown.Value;
-                            this.strColorPanel.BackColor = Color.FromArgb(255, (int)this.formData.textColor.R, (int)this.formData.textColor.G, (int)this.formData.textColor.B);
+                            float borderSize = (float)this.shadowNumericUpDown.Value;
+                            this.strColorPanel.BackColor = Color.FromArgb(255, this.formData.textColor.R, this.formData.textColor.G, this.formData.textColor.B);
                             brush = new SolidBrush(this.strColorPanel.BackColor);
                             this.formData.textColor = this.strColorPanel.BackColor;
-                            var pen6 = new Pen(this.edgeColorPanel.BackColor, val18);
-                            var stringFormat = new StringFormat();
-                            stringFormat.LineAlignment = StringAlignment.Near;
-                            StringFormat format2 = stringFormat;
+                            var borderPen = new Pen(this.edgeColorPanel.BackColor, borderSize);
+                            var nearFormat = new StringFormat();
+                            nearFormat.LineAlignment = StringAlignment.Near;
                             if (this.verticalCheckBox.Checked)
                             {
-                                stringFormat = new StringFormat(StringFormatFlags.DirectionVertical);
-                                stringFormat.LineAlignment = StringAlignment.Near;
-                                format2 = stringFormat;
+                                nearFormat = new StringFormat(StringFormatFlags.DirectionVertical);
+                                nearFormat.LineAlignment = StringAlignment.Near;
                             }
-                            Brush brush5 = new SolidBrush(this.edgeColorPanel.BackColor);
+                            Brush borderBrush = new SolidBrush(this.edgeColorPanel.BackColor);
                             if (this.formData.arrange == 0)
                             {
-                                for (float num99 = 0.5f; num99 <= val18; num99 += 0.25f)
+                                for (float offset = 0.5f; offset <= borderSize; offset += 0.25f)
                                 {
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num99, pointF15.Y, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y - num99, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num99, pointF15.Y, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y + num99, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num99, pointF15.Y + num99, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num99, pointF15.Y - num99, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num99, pointF15.Y - num99, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num99, pointF15.Y + num99, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X - offset, pointF15.Y, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X, pointF15.Y - offset, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X + offset, pointF15.Y, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X, pointF15.Y + offset, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X + offset, pointF15.Y + offset, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X - offset, pointF15.Y - offset, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X + offset, pointF15.Y - offset, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X - offset, pointF15.Y + offset, nearFormat);
                                 }
-                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y, format2);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y, nearFormat);
                             }
                             if (this.formData.arrange == 1)
                             {
-                                pen6 = new Pen(this.edgeColorPanel.BackColor, 0.5f);
+                                borderPen = new Pen(this.edgeColorPanel.BackColor, 0.5f);
                                 var graphicsPath15 = new Drawing2D.GraphicsPath();
                                 graphicsPath15.AddString(this.formData.formText, this.formData.textFont.FontFamily, (int)this.formData.textFont.Style, this.formData.textFont.Size, new PointF(0f, 0f), new StringFormat());
                                 RectangleF bounds12 = graphicsPath15.GetBounds();
@@ -1469,11 +1465,11 @@ namespace Title
                                 graphicsPath15 = new Drawing2D.GraphicsPath(pathPoints10, graphicsPath15.PathTypes);
                                 graphics3.TranslateTransform(pointF15.X, pointF15.Y);
                                 graphics3.FillPath(brush, graphicsPath15);
-                                graphics3.DrawPath(pen6, graphicsPath15);
+                                graphics3.DrawPath(borderPen, graphicsPath15);
                             }
                             if (this.formData.arrange == 2)
                             {
-                                pen6 = new Pen(this.edgeColorPanel.BackColor, 0.5f);
+                                borderPen = new Pen(this.edgeColorPanel.BackColor, 0.5f);
                                 var graphicsPath16 = new Drawing2D.GraphicsPath();
                                 graphicsPath16.AddString(this.formData.formText, this.formData.textFont.FontFamily, (int)this.formData.textFont.Style, this.formData.textFont.Size, new PointF(0f, 0f), new StringFormat());
                                 RectangleF bounds13 = graphicsPath16.GetBounds();
@@ -1487,51 +1483,51 @@ namespace Title
                                 graphicsPath16 = new Drawing2D.GraphicsPath(pathPoints11, graphicsPath16.PathTypes);
                                 graphics3.TranslateTransform(pointF15.X, pointF15.Y);
                                 graphics3.FillPath(brush, graphicsPath16);
-                                graphics3.DrawPath(pen6, graphicsPath16);
+                                graphics3.DrawPath(borderPen, graphicsPath16);
                             }
                             if (this.formData.arrange == 3)
                             {
-                                pen6 = new Pen(this.edgeColorPanel.BackColor, 0.5f);
-                                float value5 = (float)this.roundNumeric.Value;
+                                borderPen = new Pen(this.edgeColorPanel.BackColor, 0.5f);
+                                float radius = (float)this.roundNumeric.Value;
                                 float height5 = this.formData.textFont.GetHeight(graphics3);
                                 int lineSpacing4 = this.formData.textFont.FontFamily.GetLineSpacing(this.formData.textFont.Style);
                                 int cellAscent4 = this.formData.textFont.FontFamily.GetCellAscent(this.formData.textFont.Style);
-                                float val19 = height5 * cellAscent4 / lineSpacing4;
+                                float ascent = height5 * cellAscent4 / lineSpacing4;
                                 var graphicsPath17 = new Drawing2D.GraphicsPath();
                                 graphicsPath17.AddString(this.formData.formText, this.formData.textFont.FontFamily, (int)this.formData.textFont.Style, this.formData.textFont.Size, new PointF(0f, 0f), new StringFormat());
                                 RectangleF bounds14 = graphicsPath17.GetBounds();
-                                graphicsPath17.Transform(new Drawing2D.Matrix(1f, 0f, 0f, -1f, -bounds14.Left, val19));
-                                float num100 = 6.2831855f / bounds14.Width;
-                                graphicsPath17.Transform(new Drawing2D.Matrix(num100, 0f, 0f, num100, 0f, 0f));
+                                graphicsPath17.Transform(new Drawing2D.Matrix(1f, 0f, 0f, -1f, -bounds14.Left, ascent));
+                                float scale = 6.2831855f / bounds14.Width;
+                                graphicsPath17.Transform(new Drawing2D.Matrix(scale, 0f, 0f, scale, 0f, 0f));
                                 PointF[] pathPoints12 = graphicsPath17.PathPoints;
                                 for (int i = 0; i < pathPoints12.Length; i++)
                                 {
-                                    pathPoints12[i] = new PointF(value5 * (1f + pathPoints12[i].Y) * (float)Math.Cos(pathPoints12[i].X), value5 * (1f + pathPoints12[i].Y) * (float)Math.Sin(pathPoints12[i].X));
+                                    pathPoints12[i] = new PointF(radius * (1f + pathPoints12[i].Y) * (float)Math.Cos(pathPoints12[i].X), radius * (1f + pathPoints12[i].Y) * (float)Math.Sin(pathPoints12[i].X));
                                 }
                                 graphicsPath17 = new Drawing2D.GraphicsPath(pathPoints12, graphicsPath17.PathTypes);
                                 graphics3.TranslateTransform(pointF15.X, pointF15.Y);
                                 graphics3.FillPath(brush, graphicsPath17);
-                                graphics3.DrawPath(pen6, graphicsPath17);
+                                graphics3.DrawPath(borderPen, graphicsPath17);
                             }
                             if (this.formData.arrange == 4)
                             {
-                                float num101 = 1f / (90f / (float)(float)(this.roundNumericUpDown.Value * new decimal(15)));
+                                float shear = 1f / (90f / (float)(this.roundNumericUpDown.Value * 15));
                                 Drawing2D.Matrix matrix4 = new Drawing2D.Matrix();
                                 matrix4.RotateAt(0f, pointF15);
-                                matrix4.Shear(0f, -num101);
+                                matrix4.Shear(0f, -shear);
                                 graphics3.Transform = matrix4;
-                                for (float num102 = 0.5f; num102 <= val18; num102 += 0.25f)
+                                for (float offset = 0.5f; offset <= borderSize; offset += 0.25f)
                                 {
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num102, pointF15.Y + pointF15.X * num101, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y - num102 + pointF15.X * num101, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num102, pointF15.Y + pointF15.X * num101, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X, pointF15.Y + num102 + pointF15.X * num101, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num102, pointF15.Y + num102 + pointF15.X * num101, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num102, pointF15.Y - num102 + pointF15.X * num101, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X + num102, pointF15.Y - num102 + pointF15.X * num101, format2);
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush5, pointF15.X - num102, pointF15.Y + num102 + pointF15.X * num101, format2);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X - offset, pointF15.Y + pointF15.X * shear, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X, pointF15.Y - offset + pointF15.X * shear, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X + offset, pointF15.Y + pointF15.X * shear, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X, pointF15.Y + offset + pointF15.X * shear, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X + offset, pointF15.Y + offset + pointF15.X * shear, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X - offset, pointF15.Y - offset + pointF15.X * shear, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X + offset, pointF15.Y - offset + pointF15.X * shear, nearFormat);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, borderBrush, pointF15.X - offset, pointF15.Y + offset + pointF15.X * shear, nearFormat);
                                 }
-                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y + pointF15.X * num101, format2);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y + pointF15.X * shear, nearFormat);
                                 matrix4.Dispose();
                             }
                             break;
@@ -1543,13 +1539,12 @@ namespace Title
                                 this.arrangeCheckedListBox.SetItemChecked(0, true);
                                 this.formData.arrange = 0;
                             }
-                            this.strColorPanel.BackColor = Color.FromArgb(255, (int)this.formData.textColor.R, (int)this.formData.textColor.G, (int)this.formData.textColor.B);
+                            this.strColorPanel.BackColor = Color.FromArgb(255, this.formData.textColor.R, this.formData.textColor.G, this.formData.textColor.B);
                             brush = new SolidBrush(this.strColorPanel.BackColor);
                             this.formData.textColor = this.strColorPanel.BackColor;
-                            stringFormat = new StringFormat();
-                            stringFormat.LineAlignment = StringAlignment.Near;
-                            format2 = stringFormat;
-                            brush2 = new SolidBrush(this.edgeColorPanel.BackColor);
+                            nearFormat = new StringFormat();
+                            nearFormat.LineAlignment = StringAlignment.Near;
+                            edgeBrush = new SolidBrush(this.edgeColorPanel.BackColor);
                             var bitmap5 = new Bitmap(this.drawShowBox.Width, this.drawShowBox.Height);
                             bitmap5.SetResolution(100f, 100f);
                             size3 = new Size(bitmap5.Width, bitmap5.Height);
@@ -1558,18 +1553,18 @@ namespace Title
                             graphics4.PageScale = 1f;
                             graphics4.SmoothingMode = Drawing2D.SmoothingMode.AntiAlias;
                             graphics4.TextRenderingHint = Drawing.Text.TextRenderingHint.AntiAlias;
-                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 0.5f, 1f, format2);
-                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1f, 0.5f, format2);
-                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1.5f, 1f, format2);
-                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1f, 1.5f, format2);
-                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1.5f, 1.5f, format2);
-                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 0.5f, 1.5f, format2);
-                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 1.5f, 0.5f, format2);
-                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush2, 0.5f, 0.5f, format2);
-                            DrawText(graphics4, this.formData.formText, this.formData.textFont, brush3, 1f, 1f, format2);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, edgeBrush, 0.5f, 1f, nearFormat);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, edgeBrush, 1f, 0.5f, nearFormat);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, edgeBrush, 1.5f, 1f, nearFormat);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, edgeBrush, 1f, 1.5f, nearFormat);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, edgeBrush, 1.5f, 1.5f, nearFormat);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, edgeBrush, 0.5f, 1.5f, nearFormat);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, edgeBrush, 1.5f, 0.5f, nearFormat);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, edgeBrush, 0.5f, 0.5f, nearFormat);
+                            DrawText(graphics4, this.formData.formText, this.formData.textFont, whiteBrush, 1f, 1f, nearFormat);
                             bool isDilation = true;
                             var point2 = new Point(1, 1);
-                            size3 = new Size((int)a.Width, (int)a.Height);
+                            size3 = new Size((int)textSize.Width, (int)textSize.Height);
                             bitmap5 = this.OutLined(bitmap5, isDilation, point2, size3);
                             DrawImageAt(graphics3, bitmap5, pointF15.X - 1f, pointF15.Y - 1f);
                             break;
@@ -1581,15 +1576,14 @@ namespace Title
                                 this.arrangeCheckedListBox.SetItemChecked(0, true);
                                 this.formData.arrange = 0;
                             }
-                            this.strColorPanel.BackColor = Color.FromArgb(255, (int)this.formData.textColor.R, (int)this.formData.textColor.G, (int)this.formData.textColor.B);
+                            this.strColorPanel.BackColor = Color.FromArgb(255, this.formData.textColor.R, this.formData.textColor.G, this.formData.textColor.B);
                             brush = new SolidBrush(this.strColorPanel.BackColor);
                             this.formData.textColor = this.strColorPanel.BackColor;
-                            stringFormat = new StringFormat();
-                            stringFormat.LineAlignment = StringAlignment.Near;
-                            format2 = stringFormat;
-                            brush2 = new SolidBrush(this.edgeColorPanel.BackColor);
+                            nearFormat = new StringFormat();
+                            nearFormat.LineAlignment = StringAlignment.Near;
+                            edgeBrush = new SolidBrush(this.edgeColorPanel.BackColor);
                             var brush6 = new SolidBrush(Color.FromArgb(253, 253, 253));
-                            a = MeasureText(graphics3, this.textBox.Text, this.fontDialog.Font);
+                            textSize = MeasureText(graphics3, this.textBox.Text, this.fontDialog.Font);
                             var bitmap6 = new Bitmap(this.drawShowBox.Width, this.drawShowBox.Height);
                             bitmap6.SetResolution(100f, 100f);
                             size3 = new Size(bitmap6.Width, bitmap6.Height);
@@ -1598,19 +1592,19 @@ namespace Title
                             graphics5.PageScale = 1f;
                             graphics5.SmoothingMode = Drawing2D.SmoothingMode.AntiAlias;
                             graphics5.TextRenderingHint = Drawing.Text.TextRenderingHint.AntiAlias;
-                            graphics5.FillRectangle(brush6, 0f, 0f, a.Width + 1f, a.Height + 1f);
-                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 0.5f, 1f, format2);
-                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1f, 0.5f, format2);
-                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1.5f, 1f, format2);
-                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1f, 1.5f, format2);
-                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1.5f, 1.5f, format2);
-                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 0.5f, 1.5f, format2);
-                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 1.5f, 0.5f, format2);
-                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush2, 0.5f, 0.5f, format2);
-                            DrawText(graphics5, this.formData.formText, this.formData.textFont, brush3, 1f, 1f, format2);
+                            graphics5.FillRectangle(brush6, 0f, 0f, textSize.Width + 1f, textSize.Height + 1f);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, edgeBrush, 0.5f, 1f, nearFormat);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, edgeBrush, 1f, 0.5f, nearFormat);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, edgeBrush, 1.5f, 1f, nearFormat);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, edgeBrush, 1f, 1.5f, nearFormat);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, edgeBrush, 1.5f, 1.5f, nearFormat);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, edgeBrush, 0.5f, 1.5f, nearFormat);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, edgeBrush, 1.5f, 0.5f, nearFormat);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, edgeBrush, 0.5f, 0.5f, nearFormat);
+                            DrawText(graphics5, this.formData.formText, this.formData.textFont, whiteBrush, 1f, 1f, nearFormat);
                             isDilation = true;
                             point2 = new Point(1, 1);
-                            size3 = new Size((int)a.Width, (int)a.Height);
+                            size3 = new Size((int)textSize.Width, (int)textSize.Height);
                             bitmap6 = this.OutLined(bitmap6, isDilation, point2, size3);
                             DrawImageAt(graphics3, bitmap6, pointF15.X - 1f, pointF15.Y - 1f);
                             break;
@@ -1622,32 +1616,22 @@ namespace Title
                                 this.arrangeCheckedListBox.SetItemChecked(0, true);
                                 this.formData.arrange = 0;
                             }
-                            this.strColorPanel.BackColor = Color.FromArgb(255, (int)this.formData.textColor.R, (int)this.formData.textColor.G, (int)this.formData.textColor.B);
+                            this.strColorPanel.BackColor = Color.FromArgb(255, this.formData.textColor.R, this.formData.textColor.G, this.formData.textColor.B);
                             brush = new SolidBrush(this.strColorPanel.BackColor);
                             this.formData.textColor = this.strColorPanel.BackColor;
                             if (this.toransCheckBox.Checked)
                             {
                                 Color backColor = this.edgeColorPanel.BackColor;
-                                byte r = backColor.R;
-                                backColor = this.edgeColorPanel.BackColor;
-                                byte g = backColor.G;
-                                backColor = this.edgeColorPanel.BackColor;
-                                byte b = backColor.B;
-                                this.edgeColorPanel.BackColor = Color.FromArgb(96, (int)r, (int)g, (int)b);
-                                brush2 = new SolidBrush(this.edgeColorPanel.BackColor);
-                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X + val12, pointF15.Y + val12, format);
+                                this.edgeColorPanel.BackColor = Color.FromArgb(96, backColor.R, backColor.G, backColor.B);
+                                edgeBrush = new SolidBrush(this.edgeColorPanel.BackColor);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, edgeBrush, pointF15.X + shadowSize, pointF15.Y + shadowSize, format);
                             }
                             else
                             {
                                 Color backColor = this.edgeColorPanel.BackColor;
-                                byte color=backColor.R;
-                                backColor = this.edgeColorPanel.BackColor;
-                                byte color2 = backColor.G;
-                                backColor = this.edgeColorPanel.BackColor;
-                                byte color3 = backColor.B;
-                                this.edgeColorPanel.BackColor = Color.FromArgb(255, (int)color, (int)color2, (int)color3);
-                                brush2 = new SolidBrush(this.edgeColorPanel.BackColor);
-                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X + val12, pointF15.Y + val12, format);
+                                this.edgeColorPanel.BackColor = Color.FromArgb(255, backColor.R, backColor.G, backColor.B);
+                                edgeBrush = new SolidBrush(this.edgeColorPanel.BackColor);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, edgeBrush, pointF15.X + shadowSize, pointF15.Y + shadowSize, format);
                             }
                             DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15, format);
                             break;
@@ -1662,42 +1646,31 @@ namespace Title
                             if (this.toransCheckBox.Checked)
                             {
                                 Color backColor = this.edgeColorPanel.BackColor;
-                                byte r2 = backColor.R;
-                                backColor = this.edgeColorPanel.BackColor;
-                                byte g2 = backColor.G;
-                                backColor = this.edgeColorPanel.BackColor;
-                                byte b2 = backColor.B;
-                                this.edgeColorPanel.BackColor = Color.FromArgb(96, (int)r2, (int)g2, (int)b2);
-                                brush2 = new SolidBrush(Color.FromArgb(96, (int)r2, (int)g2, (int)b2));
+                                this.edgeColorPanel.BackColor = Color.FromArgb(96, backColor.R, backColor.G, backColor.B);
+                                edgeBrush = new SolidBrush(Color.FromArgb(96, backColor.R, backColor.G, backColor.B));
                             }
                             else
                             {
                                 Color backColor = this.edgeColorPanel.BackColor;
-                                byte color4 = backColor.R;
-                                backColor = this.edgeColorPanel.BackColor;
-                                byte color5 = backColor.G;
-                                backColor = this.edgeColorPanel.BackColor;
-                                byte color6 = backColor.B;
-                                this.edgeColorPanel.BackColor = Color.FromArgb(255, (int)color4, (int)color5, (int)color6);
-                                brush2 = new SolidBrush(this.edgeColorPanel.BackColor);
+                                this.edgeColorPanel.BackColor = Color.FromArgb(255, backColor.R, backColor.G, backColor.B);
+                                edgeBrush = new SolidBrush(this.edgeColorPanel.BackColor);
                             }
                             float height6 = this.formData.textFont.GetHeight(graphics3);
                             int lineSpacing5 = this.formData.textFont.FontFamily.GetLineSpacing(this.formData.textFont.Style);
                             int cellAscent5 = this.formData.textFont.FontFamily.GetCellAscent(this.formData.textFont.Style);
-                            float num103 = height6 * cellAscent5 / lineSpacing5;
-                            graphics3.TranslateTransform(pointF15.X, pointF15.Y + num103);
+                            float ascentHeight = height6 * cellAscent5 / lineSpacing5;
+                            graphics3.TranslateTransform(pointF15.X, pointF15.Y + ascentHeight);
                             var state = graphics3.Save();
-                            graphics3.MultiplyTransform(new Drawing2D.Matrix(1f, 0f, -val12, val12, 0f, 0f));
-                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, 0f, -num103);
+                            graphics3.MultiplyTransform(new Drawing2D.Matrix(1f, 0f, -shadowSize, shadowSize, 0f, 0f));
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, edgeBrush, 0f, -ascentHeight);
                             graphics3.Restore(state);
-                            bool flag = CheckText(this.formData.formText);
-                            if (flag)
+                            if (CheckText(this.formData.formText))
                             {
-                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, 0f, -num103);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, 0f, -ascentHeight);
                             }
                             else
                             {
-                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, -0.99f, -num103 * 0.99f);
+                                DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, -0.99f, -ascentHeight * 0.99f);
                             }
                             break;
                         case 11:
@@ -1708,21 +1681,21 @@ namespace Title
                                 this.arrangeCheckedListBox.SetItemChecked(0, true);
                                 this.formData.arrange = 0;
                             }
-                            this.strColorPanel.BackColor = Color.FromArgb(255, (int)this.formData.textColor.R, (int)this.formData.textColor.G, (int)this.formData.textColor.B);
+                            this.strColorPanel.BackColor = Color.FromArgb(255, this.formData.textColor.R, this.formData.textColor.G, this.formData.textColor.B);
                             brush = new SolidBrush(this.strColorPanel.BackColor);
                             this.formData.textColor = this.strColorPanel.BackColor;
                             if (!this.switchLR)
                             {
-                                for (float num104 = val12; num104 > 0f; num104 -= 0.25f)
+                                for (float offset = shadowSize; offset > 0f; offset -= 0.25f)
                                 {
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X - num104, pointF15.Y + num104, format);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, edgeBrush, pointF15.X - offset, pointF15.Y + offset, format);
                                 }
                             }
                             else
                             {
-                                for (float num105 = val12; num105 > 0f; num105 -= 0.25f)
+                                for (float offset = shadowSize; offset > 0f; offset -= 0.25f)
                                 {
-                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X + num105, pointF15.Y + num105, format);
+                                    DrawText(graphics3, this.formData.formText, this.formData.textFont, edgeBrush, pointF15.X + offset, pointF15.Y + offset, format);
                                 }
                             }
                             DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15.X, pointF15.Y, format);
@@ -1735,10 +1708,10 @@ namespace Title
                                 this.arrangeCheckedListBox.SetItemChecked(0, true);
                                 this.formData.arrange = 0;
                             }
-                            this.strColorPanel.BackColor = Color.FromArgb(255, (int)this.formData.textColor.R, (int)this.formData.textColor.G, (int)this.formData.textColor.B);
+                            this.strColorPanel.BackColor = Color.FromArgb(255, this.formData.textColor.R, this.formData.textColor.G, this.formData.textColor.B);
                             brush = new SolidBrush(this.strColorPanel.BackColor);
                             this.formData.textColor = this.strColorPanel.BackColor;
-                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X - val12, pointF15.Y - val12);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, edgeBrush, pointF15.X - shadowSize, pointF15.Y - shadowSize);
                             DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15);
                             break;
                         case 13:
@@ -1749,10 +1722,10 @@ namespace Title
                                 this.arrangeCheckedListBox.SetItemChecked(0, true);
                                 this.formData.arrange = 0;
                             }
-                            this.strColorPanel.BackColor = Color.FromArgb(255, (int)this.formData.textColor.R, (int)this.formData.textColor.G, (int)this.formData.textColor.B);
+                            this.strColorPanel.BackColor = Color.FromArgb(255, this.formData.textColor.R, this.formData.textColor.G, this.formData.textColor.B);
                             brush = new SolidBrush(this.strColorPanel.BackColor);
                             this.formData.textColor = this.strColorPanel.BackColor;
-                            DrawText(graphics3, this.formData.formText, this.formData.textFont, brush2, pointF15.X + val12, pointF15.Y + val12);
+                            DrawText(graphics3, this.formData.formText, this.formData.textFont, edgeBrush, pointF15.X + shadowSize, pointF15.Y + shadowSize);
                             DrawText(graphics3, this.formData.formText, this.formData.textFont, brush, pointF15);
                             break;
                     }
