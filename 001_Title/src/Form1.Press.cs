@@ -227,7 +227,7 @@ namespace Title
             if (this.formData.gradetionEnabled)
             {
                 // 選んだ角度で色1→色2、対称は両端が色1。繰り返しは箱を repeat 等分した帯を並べる
-                var linearGradientBrush = new LinearGradientBrush(new RectangleF(box.X, box.Y, box.Width / repeat, box.Height / repeat), color1, color2, (float)int.Parse(this.angleLabel.Text));
+                var linearGradientBrush = new LinearGradientBrush(new RectangleF(box.X, box.Y, box.Width / repeat, box.Height / repeat), color1, color2, int.Parse(this.angleLabel.Text));
                 if (this.formData.gradeType == 2)
                 {
                     linearGradientBrush.SetBlendTriangularShape(0.5f);
