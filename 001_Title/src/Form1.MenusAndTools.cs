@@ -516,18 +516,18 @@ namespace Title
             // 回転用スクロールバーの値を一時格納します
             int scroolValue = hScrollBar.Value;
             // 15度単位でスクロールバーを動かします
-            int z = scroolValue * 15;
-            angleLabel.Text = z.ToString();
+            int angle = scroolValue * 15;
+            angleLabel.Text = angle.ToString();
             // 図形をスクロールバーに連動
-            RoundSelectDraw(z);
+            RoundSelectDraw(angle);
             // 0以下になったら345度にします（０の前は、－１になるため）
-            if (scroolValue < 0) { z = 345; angleLabel.Text = z.ToString(); RoundSelectDraw(z); hScrollBar.Value = 23; }
+            if (scroolValue < 0) { angle = 345; angleLabel.Text = angle.ToString(); RoundSelectDraw(angle); hScrollBar.Value = 23; }
             // 下記IF文
             // -1になった時。
             // 数値を345度にリセットします（-1の次は、０ではなく、－２になるため）
-            if (scroolValue == -1) { z = 345; angleLabel.Text = z.ToString(); RoundSelectDraw(z); hScrollBar.Value = 23; }
+            if (scroolValue == -1) { angle = 345; angleLabel.Text = angle.ToString(); RoundSelectDraw(angle); hScrollBar.Value = 23; }
             // 角度の値が24になった時、値を0度にする
-            if (scroolValue == 24) { z = 0; angleLabel.Text = z.ToString(); RoundSelectDraw(z); hScrollBar.Value = 0; }
+            if (scroolValue == 24) { angle = 0; angleLabel.Text = angle.ToString(); RoundSelectDraw(angle); hScrollBar.Value = 0; }
 
             // The gradient is rebuilt after every angle change so that it follows the rotation.
             InitializeGradetion();
