@@ -763,9 +763,9 @@ namespace Title {
         public void RoundSelectDraw(int angle) {
 
             angleLabel.Text = angle.ToString();
-            Pen norm = new Pen(Color.DarkGray, 1);   //お手本の角度のペン
-            Pen norm2 = new Pen(Color.Orange, 2);    //選択角度のペン
-            Pen norm3 = new Pen(Color.RoyalBlue, 2);    //45の倍数のペン
+            Pen normalPen = new Pen(Color.DarkGray, 1);   //お手本の角度のペン
+            Pen selectedPen = new Pen(Color.Orange, 2);    //選択角度のペン
+            Pen multiple45Pen = new Pen(Color.RoyalBlue, 2);    //45の倍数のペン
             Brush bsc = new SolidBrush(Color.Black);
             Brush bsw = new SolidBrush(roundSelectPanel.BackColor);
             Bitmap bmp = new Bitmap(roundSelectPanel.Width, roundSelectPanel.Height, PixelFormat.Format32bppArgb);//描画先とするImageオブジェクト
@@ -786,15 +786,15 @@ namespace Title {
                     case 225:
                     case 270:
                     case 315:
-                        pen = norm3;
+                        pen = multiple45Pen;
                         break;
                     default:
-                        pen = norm;
+                        pen = normalPen;
                         break;
                 }
                 // Only angles that are exact multiples of 15 from 0 to 345 get highlighted. Other
                 // values leave every spoke in its normal colour.
-                if (i * 15f == angle) pen = norm2;
+                if (i * 15f == angle) pen = selectedPen;
                 // Each spoke points 32 px toward negative X before rotation, so spoke 0 lies to
                 // the left of the centre.
                 g.DrawLine(pen, 0, 0, -32, 0);
@@ -807,9 +807,9 @@ namespace Title {
             g.FillEllipse(bsw, 8, 8, 48, 48);
             g.FillEllipse(bsc, 16, 16, 32, 32);
             g.Dispose();
-            norm.Dispose();
-            norm2.Dispose();
-            norm3.Dispose();
+            normalPen.Dispose();
+            selectedPen.Dispose();
+            multiple45Pen.Dispose();
             bsc.Dispose();
             bsw.Dispose();
             roundSelectPanel.BackgroundImage?.Dispose();
