@@ -764,7 +764,7 @@ namespace Title
         {
             // The up-down value is negated, so the stored rotation runs opposite to the number
             // shown.
-            formData.patRotate =(float)(float)rotateUpDown.Value*-1;
+            formData.patRotate =(float)rotateUpDown.Value*-1;
         }
 
         #endregion

@@ -353,7 +353,7 @@ namespace Title {
             shadowNumericUpDown.Value = (decimal)(0.5f);
             // Value is set before the limits. This works because 0.5 is already inside the default
             // range and inside the new 0.5 to 3 range.
-            shadowNumericUpDown.Maximum = (decimal)3;
+            shadowNumericUpDown.Maximum = 3;
             shadowNumericUpDown.Minimum = (decimal)(0.5f);
             shadowNumericUpDown.Increment = (decimal)(0.5f);
 
