@@ -320,8 +320,8 @@ namespace Title
 
             //線を消す画像
             Bitmap blankImage = new Bitmap(drawShowBox.Width, drawShowBox.Height);
-            Graphics bg = Graphics.FromImage(blankImage);
-            bg.Clear(Color.Transparent);
+            Graphics blankG = Graphics.FromImage(blankImage);
+            blankG.Clear(Color.Transparent);
             if (グリッド線表示ToolStripMenuItem.Checked == false)
             {
                 drawShowBox.BackgroundImage = blankImage;
@@ -347,30 +347,30 @@ namespace Title
                 // with j kept equal to i, so the rows share the column colour scheme.
                 for (int i = 0; i < width; i++)
                 {
-                    Pen pen2;
+                    Pen gridPen;
                     //5ミリごとに線の色を変える
                     if (i % 5 == 0)
                     {
-                        pen2 = new Pen(Color.LightSkyBlue, 0.1f);
+                        gridPen = new Pen(Color.LightSkyBlue, 0.1f);
                     }
                     else
                     {
-                        pen2 = new Pen(Color.Lavender, 0.1f);
+                        gridPen = new Pen(Color.Lavender, 0.1f);
                     }
                     //10ミリごとに線の色を変える
                     if (i % 10 == 0)
                     {
-                        pen2 = new Pen(Color.LightPink, 0.1f);
+                        gridPen = new Pen(Color.LightPink, 0.1f);
                     }
-                    g.DrawLine(pen2, i, 0, i, height);
-                    g.DrawLine(pen2, 0, j, bitmap.Width, j);
+                    g.DrawLine(gridPen, i, 0, i, height);
+                    g.DrawLine(gridPen, 0, j, bitmap.Width, j);
                     j++;
                 }
 
                 //A4サイズを設定
-                PaperSize pkCustomSize1 = new PaperSize("A4", 297, 210);
+                PaperSize a4Size = new PaperSize("A4", A4Width, A4Height);
                 PrinterSettings settings = new PrinterSettings();
-                settings.DefaultPageSettings.PaperSize = pkCustomSize1;
+                settings.DefaultPageSettings.PaperSize = a4Size;
                 g.DrawRectangle(pen, 0, 0, A4Width, A4Height);
 
                 g.DrawLine(pen, A4Height, 0, A4Height, A4Height);
@@ -380,7 +380,7 @@ namespace Title
                 drawShowBox.BackgroundImage = bitmap;
 
                 g.Dispose();
-                bg.Dispose();
+                blankG.Dispose();
             }
         }
 
