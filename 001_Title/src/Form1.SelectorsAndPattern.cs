@@ -422,14 +422,14 @@ namespace Title
                 bmpSize.Height = bmpSize.Height * 4;
                 bmpSize.Height = bmpSize.Height + startPoint.Y;
             }
-            for (int i = (int)startPoint.X; i < bmpSize.Width; i++)
+            for (int x = (int)startPoint.X; x < bmpSize.Width; x++)
             {
-                for (int u = (int)startPoint.Y; u < bmpSize.Height; u++)
+                for (int y = (int)startPoint.Y; y < bmpSize.Height; y++)
                 {
-                    Color c = frameBmp.GetPixel(i, u);
+                    Color c = frameBmp.GetPixel(x, y);
                     if (c.R > 253 && c.G > 253 && c.B > 253)
                     {
-                        frameBmp.SetPixel(i, u, Color.Transparent);
+                        frameBmp.SetPixel(x, y, Color.Transparent);
                     }
                 }
             }
