@@ -19,18 +19,18 @@ namespace Title
         /// </summary>
         public void PatChenge()
         {
-            // temp ends as +1 for a positive angle and -1 otherwise, so the next line stores the
+            // sign ends as +1 for a positive angle and -1 otherwise, so the next line stores the
             // value without its sign: -30 gives 30 and 45 stays 45. The test is strictly greater
             // than 0.0, so zero takes -1, which still gives 0.
-            int temp;
-            temp = -1;
-            if (formData.patRotate > 0.0) { temp = 1; }
+            int sign;
+            sign = -1;
+            if (formData.patRotate > 0.0) { sign = 1; }
             // The cast from double to decimal throws OverflowException for NaN, for infinities and
             // for values beyond the range of decimal. The NumericUpDown.Value setter throws
             // ArgumentOutOfRangeException when the result lies outside the control's Minimum and
             // Maximum. Changing Value raises ValueChanged, so any handler attached to it runs
             // here, before patSize is recomputed below.
-            rotateUpDown.Value = (decimal)formData.patRotate * (decimal)temp;
+            rotateUpDown.Value = (decimal)formData.patRotate * sign;
             // This first bitmap matches the size of the preview box. It stays as the texture only
             // when patNo matches none of the cases, because every case replaces it with a tile of
             // its own size.
