@@ -580,36 +580,36 @@ namespace Title {
             //スクロールバー左ボタン
             //
 
-            Bitmap bmp2 = new Bitmap(14, 14);
-            g = Graphics.FromImage(bmp2);
+            Bitmap arrowBmp = new Bitmap(14, 14);
+            g = Graphics.FromImage(arrowBmp);
 
             Point[] pnt = new Point[4];
 
             // The left arrow points left, with its back edge notched 4 px inward.
-            pnt[0] = new Point(1, bmp2.Height / 2);
-            pnt[1] = new Point(bmp2.Width - 1, 1);
-            pnt[2] = new Point(pnt[1].X - 4, bmp2.Height / 2);
-            pnt[3] = new Point(pnt[1].X, bmp2.Height - 1);
+            pnt[0] = new Point(1, arrowBmp.Height / 2);
+            pnt[1] = new Point(arrowBmp.Width - 1, 1);
+            pnt[2] = new Point(pnt[1].X - 4, arrowBmp.Height / 2);
+            pnt[3] = new Point(pnt[1].X, arrowBmp.Height - 1);
 
             Brush bs = new SolidBrush(c_Left);
             g.FillPolygon(bs, pnt);
-            leftButton.Image = bmp2;
+            leftButton.Image = arrowBmp;
 
             //
             //スクロールバー右ボタン
             //
-            bmp2 = new Bitmap(14, 14);
-            g = Graphics.FromImage(bmp2);
+            arrowBmp = new Bitmap(14, 14);
+            g = Graphics.FromImage(arrowBmp);
 
             // The mirror image of the left arrow, pointing right.
             pnt[0] = new Point(1, 1);
-            pnt[1] = new Point(bmp2.Width - 1, bmp2.Height / 2);
-            pnt[2] = new Point(pnt[0].X, bmp2.Height - 1);
-            pnt[3] = new Point(pnt[0].X + 4, bmp2.Height / 2);
+            pnt[1] = new Point(arrowBmp.Width - 1, arrowBmp.Height / 2);
+            pnt[2] = new Point(pnt[0].X, arrowBmp.Height - 1);
+            pnt[3] = new Point(pnt[0].X + 4, arrowBmp.Height / 2);
 
             bs = new SolidBrush(c_Right);
             g.FillPolygon(bs, pnt);
-            rightButton.Image = bmp2;
+            rightButton.Image = arrowBmp;
 
             //タスクバー目盛線背景
             bmp = new Bitmap(scaleLabel.Width, scaleLabel.Height);
