@@ -482,9 +482,9 @@ namespace Title
             // background and clear it.
             if (redNumericUpDown.Value > 253 && greenNumericUpDown.Value > 253 && blueNumericUpDown.Value > 253)
             {
-                Color df = Color.FromArgb(253, 253, 253);
-                strColorPanel.BackColor = df;
-                formData.textColor = df;
+                Color cappedWhite = Color.FromArgb(253, 253, 253);
+                strColorPanel.BackColor = cappedWhite;
+                formData.textColor = cappedWhite;
             }
             else
             {
