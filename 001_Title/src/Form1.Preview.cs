@@ -22,16 +22,9 @@ namespace Title
                 this.formData.formText = this.textBox.Text;
             }
             Pen pen = new Pen(Color.Orange, 0.5f);
-            float[] array;
-            unchecked
-            {
-                array = new float[2];
-                array[0] = 5f;
-                array[1] = 5f;
-            }
             Pen pen2 = new Pen(Color.LightBlue, 0.5f);
             pen2.DashStyle = Drawing2D.DashStyle.Dash;
-            pen2.DashPattern = array;
+            pen2.DashPattern = new float[] { 5f, 5f };
             this.GridDraw();
             // 押下で描く図形の外形と枠の帯は、このプレビューが描くものだけにする
             this.shapePath.Reset();
@@ -75,16 +68,15 @@ namespace Title
             if (this.drawFlag)
             {
                 int shapeType = this.formData.shapeType;
-                int num = shapeType;
-                if ((uint)num > 4u && (uint)(num - 7) > 4u && num != 24)
+                if ((uint)shapeType > 4u && (uint)(shapeType - 7) > 4u && shapeType != 24)
                 {
                 }
                 else
                 {
                     float x = this.firstPointF.X;
                     float y = this.firstPointF.Y;
-                    float num2 = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                    float num3 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                    float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                    float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                     if (this.mousePointF.X < this.firstPointF.X)
                     {
                         x = this.mousePointF.X;
@@ -103,14 +95,14 @@ namespace Title
                         {
                             x = this.firstPointF.X;
                             y = this.firstPointF.Y;
-                            num2 = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                            num3 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
-                            float val6 = 0f;
-                            float val7 = 0f;
-                            this.secondPointF.X = x + num2;
-                            this.secondPointF.Y = y + num3;
-                            graphics.DrawRectangle(pen, x, y, num2, num3);
-                            graphics.DrawRectangle(pen2, x, y, num2, num3);
+                            width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                            height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                            float upWidth = 0f;
+                            float leftHeight = 0f;
+                            this.secondPointF.X = x + width;
+                            this.secondPointF.Y = y + height;
+                            graphics.DrawRectangle(pen, x, y, width, height);
+                            graphics.DrawRectangle(pen2, x, y, width, height);
                             // 枠部品は透明な層に描き、押下でその層を絵に入れる
                             var guideGraphics = graphics;
                             this.framePartsImage = new Bitmap(bitmap.Width, bitmap.Height);
@@ -138,24 +130,24 @@ namespace Title
                             {
                                 if (this.frameForm.UDEnabled)
                                 {
-                                    val6 = this.frameForm.upPictureBox.BackgroundImage.Width;
-                                    val6 /= 4f;
-                                    float val8 = this.frameForm.upPictureBox.BackgroundImage.Height / 4f;
-                                    for (float num4 = x + val6; num4 < this.mousePointF.X - val6; num4 += val6)
+                                    upWidth = this.frameForm.upPictureBox.BackgroundImage.Width;
+                                    upWidth /= 4f;
+                                    float upHeight = this.frameForm.upPictureBox.BackgroundImage.Height / 4f;
+                                    for (float partX = x + upWidth; partX < this.mousePointF.X - upWidth; partX += upWidth)
                                     {
-                                        graphics.DrawImage(this.frameForm.upPictureBox.BackgroundImage, num4, y, val6, val8);
-                                        graphics.DrawImage(this.frameForm.downPictureBox.BackgroundImage, num4, this.mousePointF.Y - val8, val6, val8);
+                                        graphics.DrawImage(this.frameForm.upPictureBox.BackgroundImage, partX, y, upWidth, upHeight);
+                                        graphics.DrawImage(this.frameForm.downPictureBox.BackgroundImage, partX, this.mousePointF.Y - upHeight, upWidth, upHeight);
                                     }
                                 }
                                 if (this.frameForm.LREnabled)
                                 {
-                                    val7 = this.frameForm.leftPictureBox.BackgroundImage.Height;
-                                    val7 /= 4f;
-                                    float val9 = this.frameForm.leftPictureBox.BackgroundImage.Width / 4f;
-                                    for (float num5 = y + val7; num5 < this.mousePointF.Y - val7; num5 += val7)
+                                    leftHeight = this.frameForm.leftPictureBox.BackgroundImage.Height;
+                                    leftHeight /= 4f;
+                                    float leftWidth = this.frameForm.leftPictureBox.BackgroundImage.Width / 4f;
+                                    for (float partY = y + leftHeight; partY < this.mousePointF.Y - leftHeight; partY += leftHeight)
                                     {
-                                        graphics.DrawImage(this.frameForm.leftPictureBox.BackgroundImage, x, num5, val9, val7);
-                                        graphics.DrawImage(this.frameForm.rightPictureBox.BackgroundImage, this.mousePointF.X - val9, num5, val9, val7);
+                                        graphics.DrawImage(this.frameForm.leftPictureBox.BackgroundImage, x, partY, leftWidth, leftHeight);
+                                        graphics.DrawImage(this.frameForm.rightPictureBox.BackgroundImage, this.mousePointF.X - leftWidth, partY, leftWidth, leftHeight);
                                     }
                                 }
                             }
@@ -163,28 +155,28 @@ namespace Title
                             {
                                 if (this.frameForm.UDEnabled)
                                 {
-                                    val6 = this.frameForm.upPictureBox.BackgroundImage.Width;
-                                    val6 /= 4f;
-                                    for (float num6 = x + this.cornerSizeF.Width / 4f - 0.25f; num6 <= this.mousePointF.X - this.cornerSizeF.Width / 4f - val6; num6 += val6 - 0.25f)
+                                    upWidth = this.frameForm.upPictureBox.BackgroundImage.Width;
+                                    upWidth /= 4f;
+                                    for (float partX = x + this.cornerSizeF.Width / 4f - 0.25f; partX <= this.mousePointF.X - this.cornerSizeF.Width / 4f - upWidth; partX += upWidth - 0.25f)
                                     {
-                                        graphics.DrawImage(this.frameForm.upPictureBox.BackgroundImage, num6, y, val6, this.cornerSizeF.Height / 4f);
+                                        graphics.DrawImage(this.frameForm.upPictureBox.BackgroundImage, partX, y, upWidth, this.cornerSizeF.Height / 4f);
                                     }
-                                    for (float num7 = x + this.cornerSizeF.Width / 4f - 0.25f; num7 <= this.mousePointF.X - this.cornerSizeF.Width / 4f - val6; num7 += val6 - 0.25f)
+                                    for (float partX = x + this.cornerSizeF.Width / 4f - 0.25f; partX <= this.mousePointF.X - this.cornerSizeF.Width / 4f - upWidth; partX += upWidth - 0.25f)
                                     {
-                                        graphics.DrawImage(this.frameForm.downPictureBox.BackgroundImage, num7, this.mousePointF.Y - this.cornerSizeF.Height / 4f, val6, this.cornerSizeF.Height / 4f);
+                                        graphics.DrawImage(this.frameForm.downPictureBox.BackgroundImage, partX, this.mousePointF.Y - this.cornerSizeF.Height / 4f, upWidth, this.cornerSizeF.Height / 4f);
                                     }
                                 }
                                 if (this.frameForm.LREnabled)
                                 {
-                                    val7 = this.frameForm.leftPictureBox.BackgroundImage.Height;
-                                    val7 /= 4f;
-                                    for (float num8 = y + this.cornerSizeF.Height / 4f - 0.25f; num8 <= this.mousePointF.Y - this.cornerSizeF.Height / 4f - val7; num8 += val7 - 0.25f)
+                                    leftHeight = this.frameForm.leftPictureBox.BackgroundImage.Height;
+                                    leftHeight /= 4f;
+                                    for (float partY = y + this.cornerSizeF.Height / 4f - 0.25f; partY <= this.mousePointF.Y - this.cornerSizeF.Height / 4f - leftHeight; partY += leftHeight - 0.25f)
                                     {
-                                        graphics.DrawImage(this.frameForm.leftPictureBox.BackgroundImage, x, num8, this.cornerSizeF.Width / 4f, val7);
+                                        graphics.DrawImage(this.frameForm.leftPictureBox.BackgroundImage, x, partY, this.cornerSizeF.Width / 4f, leftHeight);
                                     }
-                                    for (float num9 = y + this.cornerSizeF.Height / 4f - 0.25f; num9 <= this.mousePointF.Y - this.cornerSizeF.Height / 4f - val7; num9 += val7 - 0.25f)
+                                    for (float partY = y + this.cornerSizeF.Height / 4f - 0.25f; partY <= this.mousePointF.Y - this.cornerSizeF.Height / 4f - leftHeight; partY += leftHeight - 0.25f)
                                     {
-                                        graphics.DrawImage(this.frameForm.rightPictureBox.BackgroundImage, this.mousePointF.X - this.cornerSizeF.Width / 4f, num9, this.cornerSizeF.Width / 4f, val7);
+                                        graphics.DrawImage(this.frameForm.rightPictureBox.BackgroundImage, this.mousePointF.X - this.cornerSizeF.Width / 4f, partY, this.cornerSizeF.Width / 4f, leftHeight);
                                     }
                                 }
                             }
@@ -192,28 +184,28 @@ namespace Title
                             {
                                 if (this.frameForm.UDEnabled)
                                 {
-                                    val6 = this.frameForm.upPictureBox.BackgroundImage.Width;
-                                    val6 /= 4f;
-                                    for (float num10 = x + this.cornerSizeF.Width / 4f - 0.25f; num10 <= this.mousePointF.X - this.cornerSizeF.Height / 4f - val6; num10 += val6 - 0.25f)
+                                    upWidth = this.frameForm.upPictureBox.BackgroundImage.Width;
+                                    upWidth /= 4f;
+                                    for (float partX = x + this.cornerSizeF.Width / 4f - 0.25f; partX <= this.mousePointF.X - this.cornerSizeF.Height / 4f - upWidth; partX += upWidth - 0.25f)
                                     {
-                                        graphics.DrawImage(this.frameForm.upPictureBox.BackgroundImage, num10, y, val6, this.cornerSizeF.Height / 4f);
+                                        graphics.DrawImage(this.frameForm.upPictureBox.BackgroundImage, partX, y, upWidth, this.cornerSizeF.Height / 4f);
                                     }
-                                    for (float num11 = x + this.cornerSizeF.Height / 4f - 0.25f; num11 <= this.mousePointF.X - this.cornerSizeF.Width / 4f - val6; num11 += val6 - 0.25f)
+                                    for (float partX = x + this.cornerSizeF.Height / 4f - 0.25f; partX <= this.mousePointF.X - this.cornerSizeF.Width / 4f - upWidth; partX += upWidth - 0.25f)
                                     {
-                                        graphics.DrawImage(this.frameForm.downPictureBox.BackgroundImage, num11, this.mousePointF.Y - this.cornerSizeF.Height / 4f, val6, this.cornerSizeF.Height / 4f);
+                                        graphics.DrawImage(this.frameForm.downPictureBox.BackgroundImage, partX, this.mousePointF.Y - this.cornerSizeF.Height / 4f, upWidth, this.cornerSizeF.Height / 4f);
                                     }
                                 }
                                 if (this.frameForm.LREnabled)
                                 {
-                                    val7 = this.frameForm.leftPictureBox.BackgroundImage.Height;
-                                    val7 /= 4f;
-                                    for (float num12 = y + this.cornerSizeF.Height / 4f - 0.25f; num12 <= this.mousePointF.Y - this.cornerSizeF.Width / 4f - val7; num12 += val7 - 0.25f)
+                                    leftHeight = this.frameForm.leftPictureBox.BackgroundImage.Height;
+                                    leftHeight /= 4f;
+                                    for (float partY = y + this.cornerSizeF.Height / 4f - 0.25f; partY <= this.mousePointF.Y - this.cornerSizeF.Width / 4f - leftHeight; partY += leftHeight - 0.25f)
                                     {
-                                        graphics.DrawImage(this.frameForm.leftPictureBox.BackgroundImage, x, num12, this.cornerSizeF.Width / 4f, val7);
+                                        graphics.DrawImage(this.frameForm.leftPictureBox.BackgroundImage, x, partY, this.cornerSizeF.Width / 4f, leftHeight);
                                     }
-                                    for (float num13 = y + this.cornerSizeF.Width / 4f - 0.25f; num13 <= this.mousePointF.Y - this.cornerSizeF.Height / 4f - val7; num13 += val7 - 0.25f)
+                                    for (float partY = y + this.cornerSizeF.Width / 4f - 0.25f; partY <= this.mousePointF.Y - this.cornerSizeF.Height / 4f - leftHeight; partY += leftHeight - 0.25f)
                                     {
-                                        graphics.DrawImage(this.frameForm.rightPictureBox.BackgroundImage, this.mousePointF.X - this.cornerSizeF.Width / 4f, num13, this.cornerSizeF.Width / 4f, val7);
+                                        graphics.DrawImage(this.frameForm.rightPictureBox.BackgroundImage, this.mousePointF.X - this.cornerSizeF.Width / 4f, partY, this.cornerSizeF.Width / 4f, leftHeight);
                                     }
                                 }
                             }
@@ -225,30 +217,29 @@ namespace Title
                     }
                     if (this.formData.photoEnabled && this.photoBox.BackgroundImage != null)
                     {
-                        float width = this.photoBox.BackgroundImage.Width;
-                        float height = this.photoBox.BackgroundImage.Height;
-                        float num14 = height / width;
-                        float num15 = num2 * num14;
-                        num3 = num15;
-                        graphics.DrawRectangle(pen, x, y, num2, num3);
-                        graphics.DrawRectangle(pen2, x, y, num2, num3);
+                        float photoWidth = this.photoBox.BackgroundImage.Width;
+                        float photoHeight = this.photoBox.BackgroundImage.Height;
+                        float ratio = photoHeight / photoWidth;
+                        height = width * ratio;
+                        graphics.DrawRectangle(pen, x, y, width, height);
+                        graphics.DrawRectangle(pen2, x, y, width, height);
                     }
                     else
                     {
                         if (this.formData.frameEnabled)
                         {
-                            float val10 = (float)this.frameSizeNumeric.Value;
-                            val10 /= 2f;
-                            graphics.DrawRectangle(pen, x - val10, y - val10, num2 + val10 * 2f, num3 + val10 * 2f);
-                            graphics.DrawRectangle(pen, x + val10, y + val10, num2 - val10 * 2f, num3 - val10 * 2f);
-                            this.frameBandPath.AddRectangle(new RectangleF(x, y, num2, num3));
+                            float halfBand = (float)this.frameSizeNumeric.Value;
+                            halfBand /= 2f;
+                            graphics.DrawRectangle(pen, x - halfBand, y - halfBand, width + halfBand * 2f, height + halfBand * 2f);
+                            graphics.DrawRectangle(pen, x + halfBand, y + halfBand, width - halfBand * 2f, height - halfBand * 2f);
+                            this.frameBandPath.AddRectangle(new RectangleF(x, y, width, height));
                         }
-                        graphics.DrawRectangle(pen, x, y, num2, num3);
-                        graphics.DrawRectangle(pen2, x, y, num2, num3);
+                        graphics.DrawRectangle(pen, x, y, width, height);
+                        graphics.DrawRectangle(pen2, x, y, width, height);
                     }
-                    this.AddBoxOutline(x, y, num2, num3);
-                    this.secondPointF.X = x + num2;
-                    this.secondPointF.Y = y + num3;
+                    this.AddBoxOutline(x, y, width, height);
+                    this.secondPointF.X = x + width;
+                    this.secondPointF.Y = y + height;
                 }
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
@@ -257,8 +248,8 @@ namespace Title
             {
                 float x = this.firstPointF.X;
                 float y = this.firstPointF.Y;
-                float num = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num2 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                 pen2.Color = Color.White;
                 if (this.mousePointF.X < this.firstPointF.X)
                 {
@@ -268,10 +259,10 @@ namespace Title
                 {
                     y = this.mousePointF.Y;
                 }
-                graphics.DrawRectangle(pen, x, y, num, num2);
-                graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.secondPointF.X = x + num;
-                this.secondPointF.Y = y + num2;
+                graphics.DrawRectangle(pen, x, y, width, height);
+                graphics.DrawRectangle(pen2, x, y, width, height);
+                this.secondPointF.X = x + width;
+                this.secondPointF.Y = y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -279,8 +270,8 @@ namespace Title
             {
                 float x = this.firstPointF.X;
                 float y = this.firstPointF.Y;
-                float num = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num2 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                 pen2.Color = Color.White;
                 if (this.mousePointF.X < this.firstPointF.X)
                 {
@@ -290,10 +281,10 @@ namespace Title
                 {
                     y = this.mousePointF.Y;
                 }
-                graphics.DrawRectangle(pen, x, y, num, num2);
-                graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.secondPointF.X = x + num;
-                this.secondPointF.Y = y + num2;
+                graphics.DrawRectangle(pen, x, y, width, height);
+                graphics.DrawRectangle(pen2, x, y, width, height);
+                this.secondPointF.X = x + width;
+                this.secondPointF.Y = y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -301,8 +292,8 @@ namespace Title
             {
                 float x = this.firstPointF.X;
                 float y = this.firstPointF.Y;
-                float num = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num2 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                 pen2.Color = Color.White;
                 if (this.mousePointF.X < this.firstPointF.X)
                 {
@@ -312,10 +303,10 @@ namespace Title
                 {
                     y = this.mousePointF.Y;
                 }
-                graphics.DrawRectangle(pen, x, y, num, num2);
-                graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.secondPointF.X = x + num;
-                this.secondPointF.Y = y + num2;
+                graphics.DrawRectangle(pen, x, y, width, height);
+                graphics.DrawRectangle(pen2, x, y, width, height);
+                this.secondPointF.X = x + width;
+                this.secondPointF.Y = y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -330,8 +321,8 @@ namespace Title
             {
                 float x = this.firstPointF.X;
                 float y = this.firstPointF.Y;
-                float num = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num2 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                 pen2.Color = Color.LightGreen;
                 if (this.mousePointF.X < this.firstPointF.X)
                 {
@@ -341,10 +332,10 @@ namespace Title
                 {
                     y = this.mousePointF.Y;
                 }
-                graphics.DrawRectangle(pen, x, y, num, num2);
-                graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.secondPointF.X = x + num;
-                this.secondPointF.Y = y + num2;
+                graphics.DrawRectangle(pen, x, y, width, height);
+                graphics.DrawRectangle(pen2, x, y, width, height);
+                this.secondPointF.X = x + width;
+                this.secondPointF.Y = y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -352,8 +343,8 @@ namespace Title
             {
                 float x = this.firstPointF.X;
                 float y = this.firstPointF.Y;
-                float num = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num2 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                 pen2.Color = Color.White;
                 if (this.mousePointF.X < this.firstPointF.X)
                 {
@@ -363,10 +354,10 @@ namespace Title
                 {
                     y = this.mousePointF.Y;
                 }
-                graphics.DrawRectangle(pen, x, y, num, num2);
-                graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.secondPointF.X = x + num;
-                this.secondPointF.Y = y + num2;
+                graphics.DrawRectangle(pen, x, y, width, height);
+                graphics.DrawRectangle(pen2, x, y, width, height);
+                this.secondPointF.X = x + width;
+                this.secondPointF.Y = y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -374,8 +365,8 @@ namespace Title
             {
                 float x = this.firstPointF.X;
                 float y = this.firstPointF.Y;
-                float num = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num2 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                 if (this.mousePointF.X < this.firstPointF.X)
                 {
                     x = this.mousePointF.X;
@@ -384,10 +375,10 @@ namespace Title
                 {
                     y = this.mousePointF.Y;
                 }
-                graphics.DrawEllipse(pen, x, y, num, num2);
-                this.shapePath.AddEllipse(x, y, num, num2);
-                this.secondPointF.X = x + num;
-                this.secondPointF.Y = y + num2;
+                graphics.DrawEllipse(pen, x, y, width, height);
+                this.shapePath.AddEllipse(x, y, width, height);
+                this.secondPointF.X = x + width;
+                this.secondPointF.Y = y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -395,8 +386,8 @@ namespace Title
             {
                 float x = this.firstPointF.X;
                 float y = this.firstPointF.Y;
-                float num = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num2 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                 if (this.mousePointF.X < this.firstPointF.X)
                 {
                     x = this.mousePointF.X;
@@ -405,10 +396,10 @@ namespace Title
                 {
                     y = this.mousePointF.Y;
                 }
-                graphics.DrawEllipse(pen, x, y, num, num2);
-                graphics.DrawEllipse(pen2, x, y, num, num2);
-                this.secondPointF.X = x + num;
-                this.secondPointF.Y = y + num2;
+                graphics.DrawEllipse(pen, x, y, width, height);
+                graphics.DrawEllipse(pen2, x, y, width, height);
+                this.secondPointF.X = x + width;
+                this.secondPointF.Y = y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
@@ -482,11 +473,11 @@ namespace Title
             }
             if (this.formData.shapeType == 19 && this.drawFlag)
             {
-                PointF[] array2 = new PointF[4];
+                PointF[] points = new PointF[4];
                 float x = this.firstPointF.X;
                 float y = this.firstPointF.Y;
-                float num = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num2 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                 if (this.mousePointF.X < this.firstPointF.X)
                 {
                     x = this.mousePointF.X;
@@ -495,239 +486,238 @@ namespace Title
                 {
                     y = this.mousePointF.Y;
                 }
-                array2[0] = new PointF(x + num / 2f, y);
-                array2[1] = new PointF(x + num, y + num2 / 2f);
-                array2[2] = new PointF(x + num / 2f, y + num2);
-                array2[3] = new PointF(x, y + num2 / 2f);
-                graphics.DrawPolygon(pen, array2);
-                this.shapePath.AddPolygon(array2);
-                graphics.DrawRectangle(pen, x, y, num, num2);
-                graphics.DrawRectangle(pen2, x, y, num, num2);
-                this.secondPointF.X = x + num;
-                this.secondPointF.Y = y + num2;
+                points[0] = new PointF(x + width / 2f, y);
+                points[1] = new PointF(x + width, y + height / 2f);
+                points[2] = new PointF(x + width / 2f, y + height);
+                points[3] = new PointF(x, y + height / 2f);
+                graphics.DrawPolygon(pen, points);
+                this.shapePath.AddPolygon(points);
+                graphics.DrawRectangle(pen, x, y, width, height);
+                graphics.DrawRectangle(pen2, x, y, width, height);
+                this.secondPointF.X = x + width;
+                this.secondPointF.Y = y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
             if (this.formData.shapeType == 13 && this.drawFlag)
             {
-                PointF[] array3 = new PointF[8];
-                float num = this.firstPointF.X;
-                float num2 = this.firstPointF.Y;
-                float num3 = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num4 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                PointF[] points = new PointF[8];
+                float x = this.firstPointF.X;
+                float y = this.firstPointF.Y;
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
                 if (this.mousePointF.X < this.firstPointF.X)
                 {
-                    num = this.mousePointF.X;
+                    x = this.mousePointF.X;
                 }
                 if (this.mousePointF.Y < this.firstPointF.Y)
                 {
-                    num2 = this.mousePointF.Y;
+                    y = this.mousePointF.Y;
                 }
-                float val = num3 / 2f;
-                array3[0] = new PointF(num + val, this.mousePointF.Y);
-                array3[1] = new PointF(num, this.mousePointF.Y - num4 / 4f);
-                array3[2] = new PointF(num + num3 / 20f, num2 - num3 / 3f);
-                array3[3] = new PointF(num + val, num2);
-                array3[4] = array3[3];
-                array3[5] = new PointF(this.mousePointF.X - num3 / 20f, num2 - num3 / 3f);
-                array3[6] = new PointF(this.mousePointF.X, this.mousePointF.Y - num4 / 4f);
-                array3[7] = array3[0];
-                graphics.DrawBezier(pen, array3[0], array3[1], array3[2], array3[3]);
-                graphics.DrawBezier(pen, array3[4], array3[5], array3[6], array3[7]);
-                this.shapePath.AddBezier(array3[0], array3[1], array3[2], array3[3]);
-                this.shapePath.AddBezier(array3[4], array3[5], array3[6], array3[7]);
-                this.secondPointF.X = num + num3;
-                this.secondPointF.Y = num2 + num4;
+                float halfWidth = width / 2f;
+                points[0] = new PointF(x + halfWidth, this.mousePointF.Y);
+                points[1] = new PointF(x, this.mousePointF.Y - height / 4f);
+                points[2] = new PointF(x + width / 20f, y - width / 3f);
+                points[3] = new PointF(x + halfWidth, y);
+                points[4] = points[3];
+                points[5] = new PointF(this.mousePointF.X - width / 20f, y - width / 3f);
+                points[6] = new PointF(this.mousePointF.X, this.mousePointF.Y - height / 4f);
+                points[7] = points[0];
+                graphics.DrawBezier(pen, points[0], points[1], points[2], points[3]);
+                graphics.DrawBezier(pen, points[4], points[5], points[6], points[7]);
+                this.shapePath.AddBezier(points[0], points[1], points[2], points[3]);
+                this.shapePath.AddBezier(points[4], points[5], points[6], points[7]);
+                this.secondPointF.X = x + width;
+                this.secondPointF.Y = y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
             if (this.formData.shapeType == 20 && this.drawFlag)
             {
-                int num = (int)this.cornerNumericUpDown.Value;
-                int num2 = 0;
-                var array4 = new PointF[num + 1];
+                int corners = (int)this.cornerNumericUpDown.Value;
+                int index = 0;
+                var points = new PointF[corners + 1];
 
                 float x = this.firstPointF.X;
                 float y = this.firstPointF.Y;
-                float num3 = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num4 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
-                if (num3 < num4)
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                if (width < height)
                 {
-                    num3 = num4;
+                    width = height;
                 }
                 else
                 {
-                    num4 = num3;
+                    height = width;
                 }
-                float val2 = Math.Abs((this.mousePointF.X - x) / 2f);
-                float val3 = Math.Abs((this.mousePointF.Y - y) / 2f);
-                float radius = (val2 > val3) ? val2 : val3;
+                float halfWidth = Math.Abs((this.mousePointF.X - x) / 2f);
+                float halfHeight = Math.Abs((this.mousePointF.Y - y) / 2f);
+                float radius = (halfWidth > halfHeight) ? halfWidth : halfHeight;
                 PointF p = new PointF(x + radius, y + radius);
 
                 var angle = 0f;
                 while (angle < 6.3f)
                 {
-                    float num5 = (float)(p.X + radius * Math.Sin(angle));
-                    float num6 = (float)(p.Y - radius * Math.Cos(angle));
-                    array4[num2] = new PointF(num5, num6);
-                    int num7 = num2;
-                    num2 = num7 + 1;
-                    angle += (float)(6.283185307179586 / num);
+                    float pointX = (float)(p.X + radius * Math.Sin(angle));
+                    float pointY = (float)(p.Y - radius * Math.Cos(angle));
+                    points[index] = new PointF(pointX, pointY);
+                    index++;
+                    angle += (float)(6.283185307179586 / corners);
                 }
-                graphics.DrawPolygon(pen, array4);
-                this.shapePath.AddPolygon(array4);
-                graphics.DrawEllipse(pen, x, y, num3, num4);
-                graphics.DrawEllipse(pen2, x, y, num3, num4);
+                graphics.DrawPolygon(pen, points);
+                this.shapePath.AddPolygon(points);
+                graphics.DrawEllipse(pen, x, y, width, height);
+                graphics.DrawEllipse(pen2, x, y, width, height);
                 this.firstPointF.X = x;
                 this.firstPointF.Y = y;
-                this.secondPointF.X = this.firstPointF.X + num3;
-                this.secondPointF.Y = this.firstPointF.Y + num4;
+                this.secondPointF.X = this.firstPointF.X + width;
+                this.secondPointF.Y = this.firstPointF.Y + height;
             }
             if (this.formData.shapeType == 21 && this.drawFlag)
             {
-                int num = (int)this.cornerNumericUpDown.Value;
-                var array2 = new PointF[num * 2];
+                int corners = (int)this.cornerNumericUpDown.Value;
+                var points = new PointF[corners * 2];
 
-                int num2 = 0;
-                float angle2 = 0f;
-                var p2 = new PointF(0f, 0f);
-                var p3 = new PointF(0f, 0f);
-                float num3 = this.firstPointF.X;
-                float num4 = this.firstPointF.Y;
-                float num5 = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num6 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
-                if (num5 < num6)
+                int index = 0;
+                float startAngle = 0f;
+                var innerPoint = new PointF(0f, 0f);
+                var outerPoint = new PointF(0f, 0f);
+                float x = this.firstPointF.X;
+                float y = this.firstPointF.Y;
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                if (width < height)
                 {
-                    num5 = num6;
+                    width = height;
                 }
                 else
                 {
-                    num6 = num5;
+                    height = width;
                 }
-                float val = Math.Abs((this.mousePointF.X - num3) / 2f);
-                float val2 = Math.Abs((this.mousePointF.Y - num4) / 2f);
-                float radius = (val > val2) ? val : val2;
-                PointF p = new PointF(num3 + radius, num4 + radius);
-                float num7 = radius * (this.dent / 10f);
-                float num8 = 360f / num;
-                if (num % 2 == 0)
+                float halfWidth = Math.Abs((this.mousePointF.X - x) / 2f);
+                float halfHeight = Math.Abs((this.mousePointF.Y - y) / 2f);
+                float radius = (halfWidth > halfHeight) ? halfWidth : halfHeight;
+                PointF p = new PointF(x + radius, y + radius);
+                float innerRadius = radius * (this.dent / 10f);
+                float stepAngle = 360f / corners;
+                if (corners % 2 == 0)
                 {
-                    angle2 = 90f + num8 / 2f;
+                    startAngle = 90f + stepAngle / 2f;
                 }
                 else
                 {
-                    angle2 = 90f - num8 / 2f + num8 / 2f;
+                    startAngle = 90f - stepAngle / 2f + stepAngle / 2f;
                 }
-                var num9 = num8 * 0.01745f;
-                float num10 = angle2 * 0.01745f;
-                float angle = num9 / 2f;
-                for (var num13 = num10; num13 <= num10 + num9 * num - 0.1f; num13 += num9)
+                var stepRadians = stepAngle * 0.01745f;
+                float startRadians = startAngle * 0.01745f;
+                float angle = stepRadians / 2f;
+                for (var theta = startRadians; theta <= startRadians + stepRadians * corners - 0.1f; theta += stepRadians)
                 {
-                    p2.X = (float)(p.X + num7 * Math.Cos(num13));
-                    p2.Y = (float)(p.Y + num7 * Math.Sin(num13));
-                    p3.X = (float)(p.X + radius * Math.Cos(num13 - angle));
-                    p3.Y = (float)(p.Y + radius * Math.Sin(num13 - angle));
-                    array2[num2] = p3;
-                    array2[num2 + 1] = p2;
-                    num2 += 2;
+                    innerPoint.X = (float)(p.X + innerRadius * Math.Cos(theta));
+                    innerPoint.Y = (float)(p.Y + innerRadius * Math.Sin(theta));
+                    outerPoint.X = (float)(p.X + radius * Math.Cos(theta - angle));
+                    outerPoint.Y = (float)(p.Y + radius * Math.Sin(theta - angle));
+                    points[index] = outerPoint;
+                    points[index + 1] = innerPoint;
+                    index += 2;
                 }
-                graphics.DrawPolygon(pen, array2);
-                this.shapePath.AddPolygon(array2);
-                graphics.DrawEllipse(pen, num3, num4, num5, num6);
-                graphics.DrawEllipse(pen2, num3, num4, num5, num6);
-                this.firstPointF.X = num3;
-                this.firstPointF.Y = num4;
-                this.secondPointF.X = this.firstPointF.X + num5;
-                this.secondPointF.Y = this.firstPointF.Y + num6;
+                graphics.DrawPolygon(pen, points);
+                this.shapePath.AddPolygon(points);
+                graphics.DrawEllipse(pen, x, y, width, height);
+                graphics.DrawEllipse(pen2, x, y, width, height);
+                this.firstPointF.X = x;
+                this.firstPointF.Y = y;
+                this.secondPointF.X = this.firstPointF.X + width;
+                this.secondPointF.Y = this.firstPointF.Y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
             if ((this.formData.shapeType == 22 && this.drawFlag) || (this.formData.shapeType == 23 && this.drawFlag))
             {
-                float num3 = this.firstPointF.X;
-                float num4 = this.firstPointF.Y;
-                float num5 = Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num6 = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
-                if (num5 < num6)
+                float x = this.firstPointF.X;
+                float y = this.firstPointF.Y;
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                if (width < height)
                 {
-                    num5 = num6;
+                    width = height;
                 }
                 else
                 {
-                    num6 = num5;
+                    height = width;
                 }
-                float val = Math.Abs((this.mousePointF.X - num3) / 2f);
-                float val2 = Math.Abs((this.mousePointF.Y - num4) / 2f);
-                float radius = (val > val2) ? val : val2;
-                float val3 = radius;
-                var num16 = val3 * 0.2f;
-                val3 -= (float)num16;
-                var num17 = val3 * 0.65f;
-                float num18 = 0.25f;
-                float num20 = 0.1f;
-                PointF pointF;
-                var array5 = new PointF[20];
+                float halfWidth = Math.Abs((this.mousePointF.X - x) / 2f);
+                float halfHeight = Math.Abs((this.mousePointF.Y - y) / 2f);
+                float radius = (halfWidth > halfHeight) ? halfWidth : halfHeight;
+                float bodyRadius = radius;
+                var tipLength = bodyRadius * 0.2f;
+                bodyRadius -= tipLength;
+                var innerRadius = bodyRadius * 0.65f;
+                float wideCurve = 0.25f;
+                float narrowCurve = 0.1f;
+                PointF tip;
+                var points = new PointF[20];
                 var graphicsPath = new Drawing2D.GraphicsPath();
-                double num21 = 1.2566370614359172;
-                double num22 = -1.5707963267948966;
-                int num23 = 0;
-                int num24 = (int)(radius * 2f);
-                if (num24 > 0)
+                double step = 1.2566370614359172;
+                double direction = -1.5707963267948966;
+                int index = 0;
+                int diameter = (int)(radius * 2f);
+                if (diameter > 0)
                 {
-                    var bitmap2 = new Bitmap(num24 * 4, num24 * 4);
+                    var bitmap2 = new Bitmap(diameter * 4, diameter * 4);
                     bitmap2.SetResolution(100f, 100f);
                     var graphics2 = Graphics.FromImage(bitmap2);
                     graphics2.PageUnit = GraphicsUnit.Millimeter;
                     graphics2.PageScale = 1f;
                     graphics2.SmoothingMode = Drawing2D.SmoothingMode.HighQuality;
-                    var p6 = new PointF((float)(num24 / 2), (float)(num24 / 2));
-                    var p7 = new PointF(0f, 0f);
-                    var p8 = new PointF(0f, 0f);
-                    PointF pointF2 = new PointF(0f, 0f);
-                    PointF pointF3 = new PointF(0f, 0f);
-                    PointF pointF4 = new PointF(0f, 0f);
+                    var center = new PointF(diameter / 2, diameter / 2);
+                    var control2 = new PointF(0f, 0f);
+                    var control1 = new PointF(0f, 0f);
+                    PointF joinControl2 = new PointF(0f, 0f);
+                    PointF joinStart = new PointF(0f, 0f);
+                    PointF joinControl1 = new PointF(0f, 0f);
                     for (int i = 0; i < 5; i++)
                     {
-                        pointF = new PointF((float)(p6.X + val3 * Math.Cos(num22)), (float)(p6.Y + val3 * Math.Sin(num22)));
-                        array5[num23].X = (float)(p6.X + Math.Cos(num22 - 0.5711986642890533) * num17);
-                        array5[num23].Y = (float)(p6.Y + Math.Sin(num22 - 0.5711986642890533) * num17);
-                        array5[num23 + 1].X = (float)(pointF.X + num16 * Math.Cos(num22 - 0.39269908169872414));
-                        array5[num23 + 1].Y = (float)(pointF.Y + num16 * Math.Sin(num22 - 0.39269908169872414));
-                        array5[num23 + 2].X = pointF.X;
-                        array5[num23 + 2].Y = pointF.Y;
-                        array5[num23 + 3].X = (float)(pointF.X + num16 * Math.Cos(num22 + 0.39269908169872414));
-                        array5[num23 + 3].Y = (float)(pointF.Y + num16 * Math.Sin(num22 + 0.39269908169872414));
+                        tip = new PointF((float)(center.X + bodyRadius * Math.Cos(direction)), (float)(center.Y + bodyRadius * Math.Sin(direction)));
+                        points[index].X = (float)(center.X + Math.Cos(direction - 0.5711986642890533) * innerRadius);
+                        points[index].Y = (float)(center.Y + Math.Sin(direction - 0.5711986642890533) * innerRadius);
+                        points[index + 1].X = (float)(tip.X + tipLength * Math.Cos(direction - 0.39269908169872414));
+                        points[index + 1].Y = (float)(tip.Y + tipLength * Math.Sin(direction - 0.39269908169872414));
+                        points[index + 2].X = tip.X;
+                        points[index + 2].Y = tip.Y;
+                        points[index + 3].X = (float)(tip.X + tipLength * Math.Cos(direction + 0.39269908169872414));
+                        points[index + 3].Y = (float)(tip.Y + tipLength * Math.Sin(direction + 0.39269908169872414));
                         switch (i)
                         {
                             case 0:
-                                p8.X = array5[num23 + 1].X - val3 * num18 * 0.9f;
-                                p8.Y = array5[num23 + 1].Y - (array5[num23 + 1].Y - array5[num23].Y) / 3f;
-                                p7.X = array5[num23 + 1].X - val3 * num18 * 0.9f;
-                                p7.Y = array5[num23 + 1].Y - (array5[num23 + 1].Y - array5[num23].Y) / 3f;
+                                control1.X = points[index + 1].X - bodyRadius * wideCurve * 0.9f;
+                                control1.Y = points[index + 1].Y - (points[index + 1].Y - points[index].Y) / 3f;
+                                control2.X = points[index + 1].X - bodyRadius * wideCurve * 0.9f;
+                                control2.Y = points[index + 1].Y - (points[index + 1].Y - points[index].Y) / 3f;
                                 break;
                             case 1:
-                                p8.Y = array5[num23 + 1].Y - val3 * num20;
-                                p8.X = array5[num23 + 1].X + (array5[num23].X - array5[num23 + 1].X) / 2f;
-                                p7.Y = array5[num23 + 1].Y - val3 * num20;
-                                p7.X = array5[num23 + 1].X + (array5[num23].X - array5[num23 + 1].X) / 2f;
+                                control1.Y = points[index + 1].Y - bodyRadius * narrowCurve;
+                                control1.X = points[index + 1].X + (points[index].X - points[index + 1].X) / 2f;
+                                control2.Y = points[index + 1].Y - bodyRadius * narrowCurve;
+                                control2.X = points[index + 1].X + (points[index].X - points[index + 1].X) / 2f;
                                 break;
                             case 2:
-                                p8.X = array5[num23].X + val3 * num18 * 0.7f;
-                                p8.Y = array5[num23].Y - (array5[num23].Y - array5[num23 + 1].Y) / 3f;
-                                p7.X = array5[num23].X + val3 * num18 * 0.7f;
-                                p7.Y = array5[num23].Y - (array5[num23].Y - array5[num23 + 1].Y) / 3f;
+                                control1.X = points[index].X + bodyRadius * wideCurve * 0.7f;
+                                control1.Y = points[index].Y - (points[index].Y - points[index + 1].Y) / 3f;
+                                control2.X = points[index].X + bodyRadius * wideCurve * 0.7f;
+                                control2.Y = points[index].Y - (points[index].Y - points[index + 1].Y) / 3f;
                                 break;
                             case 3:
-                                p8.X = array5[num23].X - val3 * num20 * 0.9f;
-                                p8.Y = array5[num23].Y + (array5[num23 + 1].Y - array5[num23].Y) / 2f;
-                                p7.X = array5[num23].X - val3 * num20 * 1.2f;
-                                p7.Y = array5[num23].Y + (array5[num23 + 1].Y - array5[num23].Y) / 2f * 1.2f;
+                                control1.X = points[index].X - bodyRadius * narrowCurve * 0.9f;
+                                control1.Y = points[index].Y + (points[index + 1].Y - points[index].Y) / 2f;
+                                control2.X = points[index].X - bodyRadius * narrowCurve * 1.2f;
+                                control2.Y = points[index].Y + (points[index + 1].Y - points[index].Y) / 2f * 1.2f;
                                 break;
                             case 4:
-                                p8.Y = array5[num23 + 1].Y + val3 * num18;
-                                p8.X = array5[num23 + 1].X - (array5[num23 + 1].Y - array5[num23].Y) / 3f;
-                                p7.Y = array5[num23 + 1].Y + val3 * num18;
-                                p7.X = array5[num23 + 1].X - (array5[num23 + 1].Y - array5[num23].Y) / 3f * 0.9f;
+                                control1.Y = points[index + 1].Y + bodyRadius * wideCurve;
+                                control1.X = points[index + 1].X - (points[index + 1].Y - points[index].Y) / 3f;
+                                control2.Y = points[index + 1].Y + bodyRadius * wideCurve;
+                                control2.X = points[index + 1].X - (points[index + 1].Y - points[index].Y) / 3f * 0.9f;
                                 break;
                         }
                         if (i > 0)
@@ -735,44 +725,44 @@ namespace Title
                             switch (i)
                             {
                                 case 1:
-                                    pointF4.X = pointF3.X + val3 * num18;
-                                    pointF4.Y = array5[num23].Y - (array5[num23].Y - pointF3.Y) * 2f / 3f;
-                                    pointF2.X = pointF3.X + val3 * num18;
-                                    pointF2.Y = array5[num23].Y - (array5[num23].Y - pointF3.Y) * 2f / 3f;
+                                    joinControl1.X = joinStart.X + bodyRadius * wideCurve;
+                                    joinControl1.Y = points[index].Y - (points[index].Y - joinStart.Y) * 2f / 3f;
+                                    joinControl2.X = joinStart.X + bodyRadius * wideCurve;
+                                    joinControl2.Y = points[index].Y - (points[index].Y - joinStart.Y) * 2f / 3f;
                                     break;
                                 case 2:
-                                    pointF4.Y = pointF3.Y + val3 * num18 * 1.3f;
-                                    pointF4.X = array5[num23].X + (pointF3.X - array5[num23].X) * 2f / 3f;
-                                    pointF2.Y = pointF3.Y + val3 * num18 * 1.2f;
-                                    pointF2.X = array5[num23].X + (pointF3.X - array5[num23].X) * 2f / 3f;
+                                    joinControl1.Y = joinStart.Y + bodyRadius * wideCurve * 1.3f;
+                                    joinControl1.X = points[index].X + (joinStart.X - points[index].X) * 2f / 3f;
+                                    joinControl2.Y = joinStart.Y + bodyRadius * wideCurve * 1.2f;
+                                    joinControl2.X = points[index].X + (joinStart.X - points[index].X) * 2f / 3f;
                                     break;
                                 case 3:
-                                    pointF4.Y = array5[num23].Y + val3 * num18;
-                                    pointF4.X = array5[num23].X + (pointF3.X - array5[num23].X) / 3f;
-                                    pointF2.Y = array5[num23].Y + val3 * num18;
-                                    pointF2.X = array5[num23].X + (pointF3.X - array5[num23].X) / 3f;
+                                    joinControl1.Y = points[index].Y + bodyRadius * wideCurve;
+                                    joinControl1.X = points[index].X + (joinStart.X - points[index].X) / 3f;
+                                    joinControl2.Y = points[index].Y + bodyRadius * wideCurve;
+                                    joinControl2.X = points[index].X + (joinStart.X - points[index].X) / 3f;
                                     break;
                                 case 4:
-                                    pointF4.X = array5[num23].X - val3 * num18 * 0.7f;
-                                    pointF4.Y = array5[num23].Y - (array5[num23].Y - pointF3.Y) / 2f * 0.8f;
-                                    pointF2.X = array5[num23].X - val3 * num18 * 0.7f;
-                                    pointF2.Y = array5[num23].Y - (array5[num23].Y - pointF3.Y) / 2f * 0.8f;
+                                    joinControl1.X = points[index].X - bodyRadius * wideCurve * 0.7f;
+                                    joinControl1.Y = points[index].Y - (points[index].Y - joinStart.Y) / 2f * 0.8f;
+                                    joinControl2.X = points[index].X - bodyRadius * wideCurve * 0.7f;
+                                    joinControl2.Y = points[index].Y - (points[index].Y - joinStart.Y) / 2f * 0.8f;
                                     break;
                             }
-                            graphicsPath.AddBezier(pointF3, pointF4, pointF2, array5[num23]);
+                            graphicsPath.AddBezier(joinStart, joinControl1, joinControl2, points[index]);
                         }
-                        graphicsPath.AddBezier(array5[num23], p8, p7, array5[num23 + 1]);
-                        graphicsPath.AddLine(array5[num23 + 1], array5[num23 + 2]);
-                        graphicsPath.AddLine(array5[num23 + 2], array5[num23 + 3]);
-                        pointF3 = array5[num23 + 3];
-                        num23 += 4;
-                        num22 += num21;
+                        graphicsPath.AddBezier(points[index], control1, control2, points[index + 1]);
+                        graphicsPath.AddLine(points[index + 1], points[index + 2]);
+                        graphicsPath.AddLine(points[index + 2], points[index + 3]);
+                        joinStart = points[index + 3];
+                        index += 4;
+                        direction += step;
                     }
-                    pointF4.Y = pointF3.Y - val3 * num20;
-                    pointF4.X = array5[0].X + (pointF3.X - array5[0].X) * 2f / 3f;
-                    pointF2.Y = pointF3.Y - val3 * num20;
-                    pointF2.X = array5[0].X + (pointF3.X - array5[0].X) * 2f / 3f;
-                    graphicsPath.AddBezier(pointF3, pointF4, pointF2, array5[0]);
+                    joinControl1.Y = joinStart.Y - bodyRadius * narrowCurve;
+                    joinControl1.X = points[0].X + (joinStart.X - points[0].X) * 2f / 3f;
+                    joinControl2.Y = joinStart.Y - bodyRadius * narrowCurve;
+                    joinControl2.X = points[0].X + (joinStart.X - points[0].X) * 2f / 3f;
+                    graphicsPath.AddBezier(joinStart, joinControl1, joinControl2, points[0]);
                     graphics2.DrawPath(pen, graphicsPath);
                     DrawImageAt(graphics, bitmap2, this.firstPointF.X, this.firstPointF.Y);
                     graphicsPath.Transform(new Drawing2D.Matrix(1f, 0f, 0f, 1f, this.firstPointF.X, this.firstPointF.Y));
@@ -780,240 +770,227 @@ namespace Title
                     graphicsPath.Dispose();
                     graphics2.Dispose();
                 }
-                this.firstPointF.X = num3;
-                this.firstPointF.Y = num4;
-                this.secondPointF.X = this.firstPointF.X + num5;
-                this.secondPointF.Y = this.firstPointF.Y + num6;
+                this.firstPointF.X = x;
+                this.firstPointF.Y = y;
+                this.secondPointF.X = this.firstPointF.X + width;
+                this.secondPointF.Y = this.firstPointF.Y + height;
                 this.widthToolStripText.Text = "横:" + Math.Abs(this.mousePointF.X - this.firstPointF.X).ToString();
                 this.heightToolStripText.Text = "縦:" + Math.Abs(this.mousePointF.Y - this.firstPointF.Y).ToString();
             }
             if (this.formData.shapeType == 6 && this.drawFlag)
             {
-                int num = (int)this.pinCountNumericUpDown.Value;
-                var num25 = (double)this.deepNumericUpDown.Value;
-                double num26 = Math.Abs((this.mousePointF.X - this.firstPointF.X) / 2f) - num25;
-                double num27 = Math.Abs((this.mousePointF.Y - this.firstPointF.Y) / 2f) - num25;
-                var array6 = new PointF[num * 2];
-                double num28 = 6.283185307179586 / num;
+                int pins = (int)this.pinCountNumericUpDown.Value;
+                var depth = (double)this.deepNumericUpDown.Value;
+                double radiusX = Math.Abs((this.mousePointF.X - this.firstPointF.X) / 2f) - depth;
+                double radiusY = Math.Abs((this.mousePointF.Y - this.firstPointF.Y) / 2f) - depth;
+                var points = new PointF[pins * 2];
+                double step = 6.283185307179586 / pins;
                 float x = 0f;
                 float y = 0f;
-                int num32 = 0;
-                for (var i = 0; i < num + 1; i++)
+                int index = 0;
+                for (var i = 0; i < pins + 1; i++)
                 {
-                    double num29 = i * num28;
-                    double num30 = num26 * Math.Cos(num29) + num26 + num25;
-                    double num31 = num27 * Math.Sin(num29) + num27 + num25;
-                    float num5 = (int)(num30 - (num30 - x) / 2.0);
-                    float num6 = (int)(num31 - (num31 - y) / 2.0);
+                    double angle = i * step;
+                    double baseX = radiusX * Math.Cos(angle) + radiusX + depth;
+                    double baseY = radiusY * Math.Sin(angle) + radiusY + depth;
+                    float midX = (int)(baseX - (baseX - x) / 2.0);
+                    float midY = (int)(baseY - (baseY - y) / 2.0);
                     if (i > 0)
                     {
-                        int num7 = num32;
-                        num32 = num7 + 1;
-                        array6[num7] = new PointF(num5, num6);
+                        points[index++] = new PointF(midX, midY);
                     }
-                    double num33 = num30 + num25 * Math.Cos(num29 + 3.1415926535897931 / num);
-                    double num34 = num31 + num25 * Math.Sin(num29 + 3.1415926535897931 / num);
+                    double pinX = baseX + depth * Math.Cos(angle + 3.1415926535897931 / pins);
+                    double pinY = baseY + depth * Math.Sin(angle + 3.1415926535897931 / pins);
                     if (i > 0)
                     {
-                        int num7 = num32;
-                        num32 = num7 + 1;
-                        array6[num7] = new PointF((float)num33, (float)num34);
+                        points[index++] = new PointF((float)pinX, (float)pinY);
                     }
-                    x = (float)num33;
-                    y = (float)num34;
+                    x = (float)pinX;
+                    y = (float)pinY;
                 }
                 graphics.TranslateTransform(Math.Min(this.firstPointF.X, this.mousePointF.X), Math.Min(this.firstPointF.Y, this.mousePointF.Y));
-                graphics.DrawPolygon(pen, array6);
-                this.shapePath.AddPolygon(array6);
+                graphics.DrawPolygon(pen, points);
+                this.shapePath.AddPolygon(points);
                 this.shapePath.Transform(graphics.Transform);
             }
             if (this.formData.shapeType == 3 && this.drawFlag)
             {
-                float num35 = (float)this.deepNumericUpDown.Value;
-                int num36 = (int)this.pinCountNumericUpDown.Value;
-                int num37 = num36;
-                PointF pointF5 = new PointF(Math.Min(this.firstPointF.X, this.mousePointF.X), Math.Min(this.firstPointF.Y, this.mousePointF.Y));
-                var pointF6 = pointF5;
-                float num38 = (float)Math.Abs(this.mousePointF.X - this.firstPointF.X);
-                float num39 = (float)Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
-                float num40;
-                float num41;
-                if (num38 >= num39)
+                float depth = (float)this.deepNumericUpDown.Value;
+                int columns = (int)this.pinCountNumericUpDown.Value;
+                int rows = columns;
+                PointF corner = new PointF(Math.Min(this.firstPointF.X, this.mousePointF.X), Math.Min(this.firstPointF.Y, this.mousePointF.Y));
+                float width = Math.Abs(this.mousePointF.X - this.firstPointF.X);
+                float height = Math.Abs(this.mousePointF.Y - this.firstPointF.Y);
+                float columnWidth;
+                float rowHeight;
+                if (width >= height)
                 {
-                    num40 = num38 / num36;
-                    if (num38 % num36 == 0f)
+                    columnWidth = width / columns;
+                    if (width % columns == 0f)
                     {
-                        num40 = num38 / num36;
+                        columnWidth = width / columns;
                     }
-                    num37 = (int)(num39 / num40);
-                    if (num37 < 1)
+                    rows = (int)(height / columnWidth);
+                    if (rows < 1)
                     {
-                        num37 = 1;
+                        rows = 1;
                     }
-                    num41 = num39 / num37;
+                    rowHeight = height / rows;
                 }
                 else
                 {
-                    num41 = num39 / num37;
-                    if (num39 % num37 == 0f)
+                    rowHeight = height / rows;
+                    if (height % rows == 0f)
                     {
-                        num41 = num39 / num37;
+                        rowHeight = height / rows;
                     }
-                    num36 = (int)(num38 / num41);
-                    if (num36 < 1)
+                    columns = (int)(width / rowHeight);
+                    if (columns < 1)
                     {
-                        num36 = 1;
+                        columns = 1;
                     }
-                    num40 = num38 / num36;
+                    columnWidth = width / columns;
                 }
-                Drawing2D.GraphicsPath graphicsPath2 = new Drawing2D.GraphicsPath();
-                for (int num42 = 0; num42 < num36; num42++)
+                Drawing2D.GraphicsPath path = new Drawing2D.GraphicsPath();
+                for (int i = 0; i < columns; i++)
                 {
-                    float num43 = pointF5.X + num42 * num40;
-                    float num44 = pointF5.Y;
-                    float num45 = num43 + num40 / 3f;
-                    float num46 = pointF5.Y - num35;
-                    float num47 = num43 + num40 * 2f / 3f;
-                    float y2 = num46;
-                    float num48 = num43 + num40;
-                    float num49 = num44;
-                    pointF6.X = num48;
-                    pointF6.Y = num49;
-                    graphicsPath2.AddBezier(new PointF(num43, num44), new PointF(num45, num46), new PointF(num47, y2), new PointF(num48, num49));
+                    float startX = corner.X + i * columnWidth;
+                    float startY = corner.Y;
+                    float control1X = startX + columnWidth / 3f;
+                    float control1Y = corner.Y - depth;
+                    float control2X = startX + columnWidth * 2f / 3f;
+                    float control2Y = control1Y;
+                    float endX = startX + columnWidth;
+                    float endY = startY;
+                    path.AddBezier(new PointF(startX, startY), new PointF(control1X, control1Y), new PointF(control2X, control2Y), new PointF(endX, endY));
                 }
-                for (int num50 = 0; num50 < num37; num50++)
+                for (int i = 0; i < rows; i++)
                 {
-                    float num51 = pointF5.X + num38;
-                    float num52 = pointF5.Y + num50 * num41;
-                    float num53 = pointF5.X + num38 + num35;
-                    float num54 = num52 + num41 / 3f;
-                    float x3 = num53;
-                    float num55 = num52 + num41 * 2f / 3f;
-                    float num56 = num51;
-                    float num57 = num52 + num41;
-                    pointF6.X = num56;
-                    pointF6.Y = num57;
-                    graphicsPath2.AddBezier(new PointF(num51, num52), new PointF(num53, num54), new PointF(x3, num55), new PointF(num56, num57));
+                    float startX = corner.X + width;
+                    float startY = corner.Y + i * rowHeight;
+                    float control1X = corner.X + width + depth;
+                    float control1Y = startY + rowHeight / 3f;
+                    float control2X = control1X;
+                    float control2Y = startY + rowHeight * 2f / 3f;
+                    float endX = startX;
+                    float endY = startY + rowHeight;
+                    path.AddBezier(new PointF(startX, startY), new PointF(control1X, control1Y), new PointF(control2X, control2Y), new PointF(endX, endY));
                 }
-                for (int num58 = 0; num58 < num36; num58++)
+                for (int i = 0; i < columns; i++)
                 {
-                    float num59 = pointF5.X + num38 - num58 * num40;
-                    float num60 = pointF5.Y + num39;
-                    float num61 = num59 - num40 / 3f;
-                    float num62 = pointF5.Y + num39 + num35;
-                    float num63 = num59 - num40 * 2f / 3f;
-                    float y3 = num62;
-                    float num64 = num59 - num40;
-                    float num65 = num60;
-                    pointF6.X = num64;
-                    pointF6.Y = num65;
-                    graphicsPath2.AddBezier(new PointF(num59, num60), new PointF(num61, num62), new PointF(num63, y3), new PointF(num64, num65));
+                    float startX = corner.X + width - i * columnWidth;
+                    float startY = corner.Y + height;
+                    float control1X = startX - columnWidth / 3f;
+                    float control1Y = corner.Y + height + depth;
+                    float control2X = startX - columnWidth * 2f / 3f;
+                    float control2Y = control1Y;
+                    float endX = startX - columnWidth;
+                    float endY = startY;
+                    path.AddBezier(new PointF(startX, startY), new PointF(control1X, control1Y), new PointF(control2X, control2Y), new PointF(endX, endY));
                 }
-                for (int num66 = 0; num66 < num37; num66++)
+                for (int i = 0; i < rows; i++)
                 {
-                    float num67 = pointF5.X;
-                    float num68 = pointF5.Y + num39 - num66 * num41;
-                    float num69 = pointF5.X - num35;
-                    float num70 = num68 - num41 / 3f;
-                    float x4 = num69;
-                    float num71 = num68 - num41 * 2f / 3f;
-                    float num72 = num67;
-                    float num73 = num68 - num41;
-                    pointF6.X = num72;
-                    pointF6.Y = num73;
-                    graphicsPath2.AddBezier(new PointF(num67, num68), new PointF(num69, num70), new PointF(x4, num71), new PointF(num72, num73));
+                    float startX = corner.X;
+                    float startY = corner.Y + height - i * rowHeight;
+                    float control1X = corner.X - depth;
+                    float control1Y = startY - rowHeight / 3f;
+                    float control2X = control1X;
+                    float control2Y = startY - rowHeight * 2f / 3f;
+                    float endX = startX;
+                    float endY = startY - rowHeight;
+                    path.AddBezier(new PointF(startX, startY), new PointF(control1X, control1Y), new PointF(control2X, control2Y), new PointF(endX, endY));
                 }
-                graphicsPath2.CloseAllFigures();
-                graphics.DrawPath(pen, graphicsPath2);
-                this.shapePath.AddPath(graphicsPath2, false);
-                graphicsPath2.Dispose();
+                path.CloseAllFigures();
+                graphics.DrawPath(pen, path);
+                this.shapePath.AddPath(path, false);
+                path.Dispose();
             }
             if (this.formData.shapeType == 14 && this.drawFlag)
             {
-                var pointF7 = new PointF(this.firstPointF.X * 10f, this.firstPointF.Y * 10f);
-                var pointF8 = new PointF(this.mousePointF.X * 10f, this.mousePointF.Y * 10f);
+                var start = new PointF(this.firstPointF.X * 10f, this.firstPointF.Y * 10f);
+                var end = new PointF(this.mousePointF.X * 10f, this.mousePointF.Y * 10f);
                 var size = new SizeF
                 {
-                    Width = (float)Math.Abs(pointF8.X - pointF7.X),
-                    Height = (float)Math.Abs(pointF8.Y - pointF7.Y)
+                    Width = Math.Abs(end.X - start.X),
+                    Height = Math.Abs(end.Y - start.Y)
                 };
-                double num74 = (double)(size.Width / 20f);
-                double num75 = 100.0;
-                var pointF9 = new PointF(pointF7.X, pointF7.Y);
-                var pointF10 = new PointF(pointF7.X + size.Width, pointF9.Y);
-                var array7 = new Point[(int)num75 + 1];
+                double amplitude = size.Width / 20f;
+                double steps = 100.0;
+                var topLeft = new PointF(start.X, start.Y);
+                var topRight = new PointF(start.X + size.Width, topLeft.Y);
+                var points = new Point[(int)steps + 1];
                 graphics.PageScale = 0.1f;
                 graphics.SmoothingMode = Drawing2D.SmoothingMode.HighQuality;
-                var graphicsPath3 = new Drawing2D.GraphicsPath();
-                for (int i = 0; i <= (int)num75; i++)
+                var path = new Drawing2D.GraphicsPath();
+                for (int i = 0; i <= (int)steps; i++)
                 {
-                    double num76 = i / num75;
-                    double num77 = pointF9.X + num76 * (double)size.Width;
-                    double num78 = pointF9.Y + Math.Sin(-num76 * 2.0 * 3.1415926535897931) * num74;
-                    array7[i] = new Point((int)num77, (int)num78);
+                    double t = i / steps;
+                    double px = topLeft.X + t * size.Width;
+                    double py = topLeft.Y + Math.Sin(-t * 2.0 * 3.1415926535897931) * amplitude;
+                    points[i] = new Point((int)px, (int)py);
                 }
-                graphicsPath3.AddLines(array7);
-                graphicsPath3.AddLine(pointF10.X, pointF10.Y, pointF10.X, (float)(pointF10.Y + size.Height));
-                array7 = new Point[(int)num75 + 1];
-                for (int i = (int)num75; i >= 0; i--)
+                path.AddLines(points);
+                path.AddLine(topRight.X, topRight.Y, topRight.X, topRight.Y + size.Height);
+                points = new Point[(int)steps + 1];
+                for (int i = (int)steps; i >= 0; i--)
                 {
-                    double num79 = i / num75;
-                    double num80 = (double)pointF10.X - num79 * (double)size.Width;
-                    double num81 = (double)pointF10.Y + size.Height - Math.Sin(-num79 * 2.0 * 3.1415926535897931) * num74;
-                    array7[i] = new Point((int)num80, (int)num81);
+                    double t = i / steps;
+                    double px = topRight.X - t * size.Width;
+                    double py = (double)topRight.Y + size.Height - Math.Sin(-t * 2.0 * 3.1415926535897931) * amplitude;
+                    points[i] = new Point((int)px, (int)py);
                 }
-                graphicsPath3.AddLines(array7);
-                graphicsPath3.AddLine(pointF9.X, pointF9.Y + size.Height, pointF9.X, pointF9.Y);
-                graphics.DrawPath(pen, graphicsPath3);
-                graphicsPath3.CloseAllFigures();
-                graphics.DrawPath(pen, graphicsPath3);
-                graphicsPath3.Transform(new Drawing2D.Matrix(graphics.PageScale, 0f, 0f, graphics.PageScale, 0f, 0f));
-                this.shapePath.AddPath(graphicsPath3, false);
-                graphicsPath3.Dispose();
+                path.AddLines(points);
+                path.AddLine(topLeft.X, topLeft.Y + size.Height, topLeft.X, topLeft.Y);
+                graphics.DrawPath(pen, path);
+                path.CloseAllFigures();
+                graphics.DrawPath(pen, path);
+                path.Transform(new Drawing2D.Matrix(graphics.PageScale, 0f, 0f, graphics.PageScale, 0f, 0f));
+                this.shapePath.AddPath(path, false);
+                path.Dispose();
             }
             if (this.formData.shapeType == 15 && this.drawFlag)
             {
-                var pointF11 = new PointF(this.firstPointF.X * 10f, this.firstPointF.Y * 10f);
-                var pointF12 = new PointF(this.mousePointF.X * 10f, this.mousePointF.Y * 10f);
-                var size2 = new SizeF
+                var start = new PointF(this.firstPointF.X * 10f, this.firstPointF.Y * 10f);
+                var end = new PointF(this.mousePointF.X * 10f, this.mousePointF.Y * 10f);
+                var size = new SizeF
                 {
-                    Width = (float)Math.Abs(pointF12.X - pointF11.X),
-                    Height = (float)Math.Abs(pointF12.Y - pointF11.Y)
+                    Width = Math.Abs(end.X - start.X),
+                    Height = Math.Abs(end.Y - start.Y)
                 };
-                double num82 = (double)(size2.Width / 20f);
-                double num83 = 100.0;
-                var pointF13 = new PointF(pointF11.X, pointF11.Y);
-                var pointF14 = new PointF(pointF11.X + size2.Width, pointF13.Y);
-                var array8 = new Point[(int)num83 + 1];
+                double amplitude = size.Width / 20f;
+                double steps = 100.0;
+                var topLeft = new PointF(start.X, start.Y);
+                var topRight = new PointF(start.X + size.Width, topLeft.Y);
+                var points = new Point[(int)steps + 1];
                 graphics.PageScale = 0.1f;
                 graphics.SmoothingMode = Drawing2D.SmoothingMode.HighQuality;
-                var graphicsPath4 = new Drawing2D.GraphicsPath();
-                for (int i = 0; i <= (int)num83; i++)
+                var path = new Drawing2D.GraphicsPath();
+                for (int i = 0; i <= (int)steps; i++)
                 {
-                    double num84 = i / num83;
-                    double num85 = pointF13.X + num84 * (double)size2.Width;
-                    double num86 = pointF13.Y + Math.Sin(-num84 * 2.0 * 3.1415926535897931) * num82;
-                    array8[i] = new Point((int)num85, (int)num86);
+                    double t = i / steps;
+                    double px = topLeft.X + t * size.Width;
+                    double py = topLeft.Y + Math.Sin(-t * 2.0 * 3.1415926535897931) * amplitude;
+                    points[i] = new Point((int)px, (int)py);
                 }
-                graphicsPath4.AddLines(array8);
-                graphicsPath4.AddLine(pointF14.X, pointF14.Y, pointF14.X - size2.Width / 8f, (float)(pointF14.Y + size2.Height / 2f));
-                graphicsPath4.AddLine(pointF14.X - size2.Width / 8f, (float)(pointF14.Y + size2.Height / 2f), pointF14.X, (float)(pointF14.Y + size2.Height));
-                array8 = new Point[(int)num83 + 1];
-                for (int i = (int)num83; i >= 0; i--)
+                path.AddLines(points);
+                path.AddLine(topRight.X, topRight.Y, topRight.X - size.Width / 8f, topRight.Y + size.Height / 2f);
+                path.AddLine(topRight.X - size.Width / 8f, topRight.Y + size.Height / 2f, topRight.X, topRight.Y + size.Height);
+                points = new Point[(int)steps + 1];
+                for (int i = (int)steps; i >= 0; i--)
                 {
-                    double num87 = i / num83;
-                    double num88 = (double)pointF14.X - num87 * (double)size2.Width;
-                    double num89 = (double)pointF14.Y + size2.Height - Math.Sin(-num87 * 2.0 * 3.1415926535897931) * num82;
-                    array8[i] = new Point((int)num88, (int)num89);
+                    double t = i / steps;
+                    double px = topRight.X - t * size.Width;
+                    double py = (double)topRight.Y + size.Height - Math.Sin(-t * 2.0 * 3.1415926535897931) * amplitude;
+                    points[i] = new Point((int)px, (int)py);
                 }
-                graphicsPath4.AddLines(array8);
-                graphicsPath4.AddLine(pointF13.X, pointF13.Y + size2.Height, pointF13.X, pointF13.Y);
-                graphics.DrawPath(pen, graphicsPath4);
-                graphicsPath4.CloseAllFigures();
-                graphics.DrawPath(pen, graphicsPath4);
-                graphicsPath4.Transform(new Drawing2D.Matrix(graphics.PageScale, 0f, 0f, graphics.PageScale, 0f, 0f));
-                this.shapePath.AddPath(graphicsPath4, false);
-                graphicsPath4.Dispose();
+                path.AddLines(points);
+                path.AddLine(topLeft.X, topLeft.Y + size.Height, topLeft.X, topLeft.Y);
+                graphics.DrawPath(pen, path);
+                path.CloseAllFigures();
+                graphics.DrawPath(pen, path);
+                path.Transform(new Drawing2D.Matrix(graphics.PageScale, 0f, 0f, graphics.PageScale, 0f, 0f));
+                this.shapePath.AddPath(path, false);
+                path.Dispose();
             }
             if (this.strCheckBox.Checked)
             {
