@@ -25,9 +25,6 @@ namespace Title
         /// </summary>
         private Bitmap framePartsImage;
 
-        //----------------------------------
-        // DrawShowBox_MouseDown
-        //----------------------------------
         /// <summary>
         /// A press on the canvas acts at mousePointF, where the last MouseMove left it: selections
         /// and shapes are anchored by one press and done by the next, paste and lettering at once.

@@ -8,9 +8,6 @@ namespace Title
 {
     public partial class Form1 : Form
     {
-        //----------------------------------
-        // DrawShowBox_MouseMove
-        //----------------------------------
         private void DrawShowBox_MouseMove(object sender, MouseEventArgs e)
         {
             if (!this.formData.strEnabled)
@@ -1107,10 +1104,10 @@ namespace Title
                             graphics3.SetClip(graphicsPath);
                             graphics3.TranslateClip(pointF15.X, pointF15.Y);
                             var random = new Random();
-                            for (int i = 0; i < (int)this.A4Height; i++)
+                            for (int i = 0; i < this.A4Height; i++)
                             {
                                 var randomPen = new Pen(Color.FromArgb(random.Next(255), random.Next(255), random.Next(255)));
-                                graphics3.DrawBezier(randomPen, new Point(0, i), new Point((int)this.A4Width / 3, i + (int)this.A4Height / 3), new Point((int)this.A4Width * 2 / 3, i - (int)this.A4Height / 3), new Point((int)this.A4Width, i));
+                                graphics3.DrawBezier(randomPen, new Point(0, i), new Point(this.A4Width / 3, i + this.A4Height / 3), new Point(this.A4Width * 2 / 3, i - this.A4Height / 3), new Point(this.A4Width, i));
                                 randomPen.Dispose();
                             }
                             graphicsPath.Dispose();
@@ -1157,7 +1154,7 @@ namespace Title
                                         linePen = new Pen(Color.Purple, lineWidth);
                                         break;
                                 }
-                                graphics3.DrawLine(linePen, new Point(0, (int)lineY), new Point((int)this.A4Width, (int)lineY));
+                                graphics3.DrawLine(linePen, new Point(0, (int)lineY), new Point(this.A4Width, (int)lineY));
                                 if (colorIndex == 6)
                                 {
                                     colorIndex = 0;
