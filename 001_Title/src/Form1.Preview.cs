@@ -796,8 +796,8 @@ namespace Title
                     {
                         points[index++] = new PointF(midX, midY);
                     }
-                    double pinX = baseX + depth * Math.Cos(angle + 3.1415926535897931 / pins);
-                    double pinY = baseY + depth * Math.Sin(angle + 3.1415926535897931 / pins);
+                    double pinX = baseX + depth * Math.Cos(angle + Math.PI / pins);
+                    double pinY = baseY + depth * Math.Sin(angle + Math.PI / pins);
                     if (i > 0)
                     {
                         points[index++] = new PointF((float)pinX, (float)pinY);
@@ -923,7 +923,7 @@ namespace Title
                 {
                     double t = i / steps;
                     double px = topLeft.X + t * size.Width;
-                    double py = topLeft.Y + Math.Sin(-t * 2.0 * 3.1415926535897931) * amplitude;
+                    double py = topLeft.Y + Math.Sin(-t * 2.0 * Math.PI) * amplitude;
                     points[i] = new Point((int)px, (int)py);
                 }
                 path.AddLines(points);
@@ -933,7 +933,7 @@ namespace Title
                 {
                     double t = i / steps;
                     double px = topRight.X - t * size.Width;
-                    double py = (double)topRight.Y + size.Height - Math.Sin(-t * 2.0 * 3.1415926535897931) * amplitude;
+                    double py = (double)topRight.Y + size.Height - Math.Sin(-t * 2.0 * Math.PI) * amplitude;
                     points[i] = new Point((int)px, (int)py);
                 }
                 path.AddLines(points);
@@ -966,7 +966,7 @@ namespace Title
                 {
                     double t = i / steps;
                     double px = topLeft.X + t * size.Width;
-                    double py = topLeft.Y + Math.Sin(-t * 2.0 * 3.1415926535897931) * amplitude;
+                    double py = topLeft.Y + Math.Sin(-t * 2.0 * Math.PI) * amplitude;
                     points[i] = new Point((int)px, (int)py);
                 }
                 path.AddLines(points);
@@ -977,7 +977,7 @@ namespace Title
                 {
                     double t = i / steps;
                     double px = topRight.X - t * size.Width;
-                    double py = (double)topRight.Y + size.Height - Math.Sin(-t * 2.0 * 3.1415926535897931) * amplitude;
+                    double py = (double)topRight.Y + size.Height - Math.Sin(-t * 2.0 * Math.PI) * amplitude;
                     points[i] = new Point((int)px, (int)py);
                 }
                 path.AddLines(points);
